@@ -533,7 +533,7 @@ public partial class Dodeo : MonoBehaviour
 
         }
 
-        else if (HandConfiguration == Dodeo.HandConfigurationType.Beginner)
+        else if (HandConfiguration == Dodeo.HandConfigurationType.Original)
         {
             // 04D6 - u -> BEG configuration - Beginner does not show MinQ
 
@@ -2271,7 +2271,7 @@ public partial class Dodeo : MonoBehaviour
 
             // Rows 13 and 14 lie past the twelve rows of Medium and Beginner. Hard fills through
             // row 14, so of the five shorter configurations only Hard is left out here.
-            if (HandConfiguration == Dodeo.HandConfigurationType.MaxQ || HandConfiguration == Dodeo.HandConfigurationType.Easy || HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == Dodeo.HandConfigurationType.Beginner)
+            if (HandConfiguration == Dodeo.HandConfigurationType.MaxQ || HandConfiguration == Dodeo.HandConfigurationType.Easy || HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == Dodeo.HandConfigurationType.Original)
             {
                 R13C1.gameObject.SetActive(false);
                 R13C2.gameObject.SetActive(false);
@@ -2289,7 +2289,7 @@ public partial class Dodeo : MonoBehaviour
             // Rows 15 to 24 are hidden for every configuration except All, since no other branch
             // fills past row 14, where Hard stops. All is left out of every condition in this
             // block, so in the waiting states it loses only rows 25 to 28.
-            if (HandConfiguration == Dodeo.HandConfigurationType.MaxQ || HandConfiguration == Dodeo.HandConfigurationType.Easy || HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == Dodeo.HandConfigurationType.Beginner || HandConfiguration == Dodeo.HandConfigurationType.Hard)
+            if (HandConfiguration == Dodeo.HandConfigurationType.MaxQ || HandConfiguration == Dodeo.HandConfigurationType.Easy || HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == Dodeo.HandConfigurationType.Original || HandConfiguration == Dodeo.HandConfigurationType.Hard)
             {
                 R15C1.gameObject.SetActive(false);
                 R15C2.gameObject.SetActive(false);

@@ -124,7 +124,7 @@ public partial class Dodeo : MonoBehaviour {
 		
 		// HighLow adds orange for "Even" and "Odd" and purple for "No 1's". "2 Pair" shares yellow
 		// with "Boat".
-		if (HandConfiguration == HandConfigurationType.HighLow)
+		if (HandConfiguration == HandConfigurationType.Original)
 		{
 			if (handsAdded == 2)
 			{

@@ -54,7 +54,7 @@ public partial class Dodeo : MonoBehaviour
         {
             turnLimit = 12;
         }
-        else if (HandConfiguration == HandConfigurationType.Normal)
+        else if (HandConfiguration == HandConfigurationType.Original)
         {
             turnLimit = 12;
         }
@@ -218,7 +218,7 @@ public partial class Dodeo : MonoBehaviour
             R28C4.gameObject.SetActive(false);
             R28C5.gameObject.SetActive(false);
         }
-        else if (HandConfiguration == HandConfigurationType.Normal)
+        else if (HandConfiguration == HandConfigurationType.Original)
         {
             // Normal has 12 labels for its 12 turns, so rows 13–16 are blanked and hidden.
             R01L.text = "Max";

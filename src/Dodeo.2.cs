@@ -33,7 +33,7 @@ public partial class Dodeo : MonoBehaviour
         }
         else
         {
-            if (State == StateType.Init)
+            if (State == StateType.Initial)
             {
                 // On a reserved word State stays Init, so the next entry is again taken as a name.
                 if (ReservedWord(info))
@@ -104,9 +104,9 @@ public partial class Dodeo : MonoBehaviour
     /// also sit on the board (tetraRow set), not already be taken back (tetraRoll 0) and not be
     /// played (diePlayed[0]).
     /// </summary>
-    private void HandleTetraClick()
+    public void HandleTetraClick()
     {
-        if (State == StateType.Init)
+        if (State == StateType.Initial)
         {
             textHelp.text = DiceHelp[0];
         }
@@ -354,9 +354,9 @@ public partial class Dodeo : MonoBehaviour
     /// Click on the cubic die; same rules as HandleTetraClick, using DiceHelp[1], cubicRoll,
     /// cubicRow and diePlayed[1].
     /// </summary>
-    private void HandleCubicClick()
+    public void HandleCubicClick()
     {
-        if (State == StateType.Init)
+        if (State == StateType.Initial)
         {
             textHelp.text = DiceHelp[1];
         }
@@ -590,9 +590,9 @@ public partial class Dodeo : MonoBehaviour
     /// Click on the oc die; same rules as HandleTetraClick, using DiceHelp[2], ocRoll, ocRow and
     /// diePlayed[2].
     /// </summary>
-    private void HandleOcClick()
+    public void HandleOcClick()
     {
-        if (State == StateType.Init)
+        if (State == StateType.Initial)
         {
             textHelp.text = DiceHelp[2];
         }
@@ -826,9 +826,9 @@ public partial class Dodeo : MonoBehaviour
     /// Click on the dodec die; same rules as HandleTetraClick, using DiceHelp[3], dodecRoll,
     /// dodecRow and diePlayed[3].
     /// </summary>
-    private void HandleDodecClick()
+    public void HandleDodecClick()
     {
-        if (State == StateType.Init)
+        if (State == StateType.Initial)
         {
             textHelp.text = DiceHelp[3];
         }

@@ -14,7 +14,6 @@ public partial class Dodeo : MonoBehaviour
     public static Dodeo instance = null;
     public enum HandConfigurationType { Original, Easy, Medium, Hard, MaxQ, All };
     public int applicantNumber = 2;
-    public StateType State = StateType.Initial;
     public struct MyPlayers {
         public string pName;
         public NetworkConnection pConn, oConn;
@@ -23,16 +22,12 @@ public partial class Dodeo : MonoBehaviour
         public int tourneyInfoPointer;
     }
     public static MyPlayers[] pList= new MyPlayers[8];
-    public int playerCount, remaining;
-    public int mostRoundRobinWins;
     public string[,] PlayedList = new string[8, 8];
 
     // local
-    public string playerName, opponentName;
     private int[] sorted = new int[5];
     private int rollLimit = 2; // max number of rolls per turn
     private int freeLimit = 3; // max number of re-rollable dice per turn
-    private string currentPlayer;
     private int turnCount = 1;
     private int tetraRow = -1; // no values stolen now
     private int cubicRow = -1;
@@ -44,10 +39,7 @@ public partial class Dodeo : MonoBehaviour
     private int[,] valueOwner = new int[28,5]; // 28 rows, 5 dice sides
     private int[,] valueStolen = new int[,] { { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 }, { -1, -1 } };
     private int[,] points = new int[29, 2]; // 28 rows plus totals
-    private bool botPlaying;
 
-    private int turnLimit;
-    private bool opponentDisconnect;
 
     private string[] AddedHands = new string[4];
 
@@ -94,13 +86,10 @@ public partial class Dodeo : MonoBehaviour
     private string publicIPaddress = "";
 
     public enum StateType { Initial, NameInput, StartedConfiguring, TypeConfigured, HandsConfigured, PlayersJoining, StandingBy, GameStarted, GameCompleted, TournamentCompleted };
-    public TournamentType TournamentConfiguration;
     public enum TournamentType { SingleElimination, DoubleElimination, RoundRobin };
     public enum PlayerState { Initial, Admitted, Playing, Waiting, Eliminated, PlayedEveryone, Disconnected, Winner };
 
-    public TextMeshProUGUI LeftButtonText, RightButtonText;
 
-    public Image P1WinnerHilite, P1LoserHilite, P1TotalH;
 
     ///////////////////
 

@@ -76,8 +76,8 @@ public partial class Dodeo : MonoBehaviour {
     /// turn, after at least one roll, while the opponent is connected, the die sits on a row, is
     /// not already in hand and has not been played.
     /// </summary>
-    private void HandleIcClick() {
-        if (State == StateType.None) {
+    public void HandleIcClick() {
+        if (State == StateType.Initial) {
             textHelp.text = DiceHelp[4];
         } else if (State != StateType.GameStarted || currentPlayer == opponentName || opponentDisconnect || rollCount == 0 || icRoll != 0 || icRow == -1 || diePlayed[4]) {
             Debug.Log("HandleIcClick ignored - State " + State);
@@ -165,7 +165,7 @@ public partial class Dodeo : MonoBehaviour {
         } else if (LeftButtonText.text == playerName && (State == StateType.GameStarted || State == StateType.GameCompleted ||
                         State == StateType.TournamentCompleted)) { // Game Info menu
             DisplayGameInfo();
-        } else if (State == StateType.None) { // HOST IS NOT RUNNING
+        } else if (State == StateType.Initial) { // HOST IS NOT RUNNING
             return;
         } else if (! isTheHost && (State == StateType.PlayersJoining || State == StateType.StandingBy || State == StateType.TournamentCompleted)) {
             return;

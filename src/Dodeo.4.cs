@@ -59,7 +59,7 @@ public partial class Dodeo : MonoBehaviour
             Debug.Log("Calling MyPlayer.instance.CmdGetTourneyInfo");
             MyPlayer.instance.CmdGetTourneyInfo(playerName);
         }
-        else if (State == StateType.InitialState || !isTheHost &&
+        else if (State == StateType.Initial || !isTheHost &&
             (State == StateType.PlayersJoining ||
             State == StateType.StandingBy ||
             State == StateType.TournamentCompleted))

@@ -327,7 +327,7 @@ public partial class Dodeo : MonoBehaviour
     void HandleBoardClick(int r, int c)
     {
         // In this state a click only shows help for the row and places nothing.
-        if (State==StateType.SelfGiven)
+        if (State==StateType.Initial)
         {
             textHelp.text = HandHelp[r];
             return;
