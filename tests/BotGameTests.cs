@@ -94,3 +94,79 @@ public class BotTournamentTests
         Assert.Contains("left: [Alice]   right: [Bot]", screen);
     }
 }
+
+public class TurnTests
+{
+    [Fact]
+    public void APlacedDieGoesBackWithItsButtonUntilTheNextRollAndRollsStopAtTheFreeLimit()
+    {
+        Scene scene = new Scene(5);
+        scene.HostBotGame();
+        scene.BotTurn();
+        scene.Do(scene.Left == "Roll" ? "left" : "right");
+        string value = scene.dodeo.TetraButtonText.text;
+        int row = System.Linq.Enumerable.Range(1, 12).First(r => scene.Cell(r, 1).text == "");
+        scene.Do($"cell {row} 1");
+        Assert.Equal(value, scene.Cell(row, 1).text);
+        Assert.Equal("", scene.dodeo.TetraButtonText.text);
+        scene.Do("tetra");
+        Assert.Equal("", scene.Cell(row, 1).text);
+        Assert.Equal(value, scene.dodeo.TetraButtonText.text);
+        scene.Do($"cell {row} 1");
+        int rolls = 1;
+        while (scene.Left == "Roll" || scene.Right == "Roll")
+        {
+            scene.Do(scene.Left == "Roll" ? "left" : "right");
+            rolls++;
+            // the die placed before this roll is played: it stays, and its button no longer lifts it
+            Assert.Equal(value, scene.Cell(row, 1).text);
+            scene.Do("tetra");
+            Assert.Equal(value, scene.Cell(row, 1).text);
+        }
+        // two rolls, then three free rolls
+        Assert.Equal(5, rolls);
+        Assert.Contains("message: 5                   3", scene.Screen);
+    }
+
+    [Fact]
+    public void YourOwnNameShowsTurnThenScoreInformationDuringAndAfterTheGame()
+    {
+        Scene scene = new Scene(5);
+        scene.HostBotGame();
+        scene.BotTurn();
+        Assert.Equal("Alice", scene.Left);
+        Assert.StartsWith("Turn 2 of 12    Cheats 0  ", scene.Do("left").Split('\n')[1].Substring(9));
+        scene.Do("left");
+        Assert.Contains(" by ", scene.dodeo.textHelp.text);
+        scene.PlayToGameOver();
+        Assert.Contains("Rows", scene.Do("left", "left").Split('\n')[1]);
+    }
+}
+
+public class PanelTests
+{
+    [Fact]
+    public void TheHelpPanelClosesOnAClickAndOutsideAGameShowsTheAd()
+    {
+        Scene scene = new Scene(1);
+        scene.HostBotGame();
+        scene.dodeo.DisplayHelp("during the game", false);
+        Assert.Contains("help panel: during the game", scene.Screen);
+        Assert.DoesNotContain("[ad]", Scene.Output(() => scene.Do("help")));
+        Assert.DoesNotContain("help panel", scene.Screen);
+        scene.PlayToGameOver();
+        Assert.Contains("help panel: ", scene.Screen);
+        Assert.Contains("[ad] ", Scene.Output(() => scene.Do("help")));
+        Assert.DoesNotContain("help panel", scene.Screen);
+    }
+
+    [Fact]
+    public void TheNoticePanelClosesOnAClick()
+    {
+        Scene scene = new Scene(1);
+        scene.dodeo.DisplayNotification("Bob Playing");
+        Assert.Contains("notice panel: \n              Bob Playing", scene.Screen);
+        Assert.DoesNotContain("notice panel", scene.Do("notice"));
+        Assert.Equal("", scene.dodeo.NotificationButtonText.text);
+    }
+}
