@@ -463,8 +463,9 @@ public partial class Dodeo : MonoBehaviour
                 PlayedList[i, 0] = PlayedList[i + 1, 0];
         }
         // Index is 0-based but applicantNumber is 1-based (see pList[applicantNumber - 1] below),
-        // so removing the pending applicant also decrements it. The count never drops below 2.
-        if (Index < applicantNumber && applicantNumber > 2)
+        // so removing a player before the pending applicant decrements it; removing the pending
+        // applicant leaves it, and the next one takes the slot. The count never drops below 2.
+        if (Index < applicantNumber - 1 && applicantNumber > 2)
             applicantNumber--;
         // With only the host left, admission stops and the applicant pointer resets to 2.
         if (playerCount == 1)

@@ -214,6 +214,7 @@ public partial class Dodeo : MonoBehaviour {
                         // pList[2] is shown.
                         if (playerCount >= applicantNumber) { // Last player presently joined didn't result in a decision to start
                             textHelp.text = applicantNumber + ". " + pList[applicantNumber-1].pName + "    - accept this player?";
+                            return; // the left button's "Yes" now answers for this applicant
                         } else {
                             // Limit of 8 players. Otherwise admit new players until host decides to start, then waiting admitted players should be rejected.
                             if (playerCount < 8) {

@@ -284,9 +284,47 @@ public class MyPlayer : NetworkBehaviour
         Dodeo.instance.DisplayNotification(info);
     }
 
+    // SERVER: this player's connection dropped
+    public override void OnStopServer()
+    {
+        int pIndex = Dodeo.instance.FindPlayerIndex(connectionToClient);
+        if (pIndex == -1) return;
+        if (Dodeo.pList[pIndex].state == Dodeo.PlayerState.Initial || Dodeo.pList[pIndex].state == Dodeo.PlayerState.Admitted)
+        {
+            // the tournament has not started: he leaves the list
+            Dodeo.instance.RemovePlayer(pIndex);
+            return;
+        }
+        Dodeo.instance.OpponentDisconnectedFrom(Dodeo.pList[pIndex].pName);
+    }
+
+    // the tournament goes on without him; an opponent in a game with him wins it
     [Command]
     public void CmdOpponentDisconnected(string pName)
     {
         if (HandOn(nameof(CmdOpponentDisconnected), pName)) return;
+        NetworkConnection pConn = Dodeo.instance.FindPlayer(pName);
+        int pIndex = Dodeo.instance.FindPlayerIndex(pConn);
+        int oIndex = Dodeo.instance.FindOpponentIndex(pConn);
+        if (Dodeo.pList[pIndex].state != Dodeo.PlayerState.Playing || (oIndex != -1 && Dodeo.pList[oIndex].state != Dodeo.PlayerState.Playing))
+        {
+            oIndex = -1;
+        }
+        Dodeo.pList[pIndex].state = Dodeo.PlayerState.Disconnected;
+        if (Dodeo.instance.TournamentConfiguration == Dodeo.TournamentType.RoundRobin)
+        {
+            Dodeo.instance.RRPlayerDisconnected(pIndex, oIndex);
+        }
+        if (oIndex != -1)
+        {
+            TargetRpcOpponentDisconnected(Dodeo.pList[oIndex].pConn);
+        }
+    }
+
+    [TargetRpc]
+    public void TargetRpcOpponentDisconnected(NetworkConnection target)
+    {
+        if (HandOn(nameof(TargetRpcOpponentDisconnected), target)) return;
+        Dodeo.instance.OpponentDisconnected();
     }
 }
