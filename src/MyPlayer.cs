@@ -18,6 +18,7 @@ public class MyPlayer : NetworkBehaviour
             // the host is player 1
             Dodeo.pList[0].pName = Dodeo.instance.playerName;
             Dodeo.pList[0].pConn = connectionToClient;
+            Dodeo.instance.PlayedList[0, 0] = Dodeo.instance.playerName;
             Dodeo.instance.playerCount = 1;
         }
         else

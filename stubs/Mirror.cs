@@ -153,7 +153,8 @@ namespace Mirror
             Debug.Log("Server listening on port " + port);
             NetworkConnection local = new NetworkConnection(null);
             NetworkServer.connections.Add(local);
-            SpawnPlayer(local, true, true).OnStartLocalPlayer();
+            // As Mirror does, the host's own player is added on a later frame.
+            mainLoop(() => SpawnPlayer(local, true, true).OnStartLocalPlayer());
             new Thread(Accept) { IsBackground = true }.Start();
         }
 

@@ -111,15 +111,16 @@ public sealed class GameProcess : IDisposable
 
     public bool OnTurn { get { return Left == "Roll" || Right == "Roll"; } }
 
-    /// <summary>Plays the games that are on until none of the players is on turn.</summary>
-    public static void PlayGames(params GameProcess[] players)
+    /// <summary>Plays the games that are on until none of the players is on turn; with nextGame, a
+    /// player who sees Game Over clicks it for his next game.</summary>
+    public static void PlayGames(bool nextGame, params GameProcess[] players)
     {
         for (int idle = 0; idle < 60;)
         {
-            GameProcess next = players.FirstOrDefault(p => p.OnTurn);
+            GameProcess next = players.FirstOrDefault(p => p.OnTurn || nextGame && p.Right == "Game Over");
             if (next == null) { idle++; Thread.Sleep(50); continue; }
             idle = 0;
-            next.PlayTurn();
+            if (next.OnTurn) next.PlayTurn(); else next.Click("Game Over");
         }
     }
 

@@ -111,7 +111,7 @@ public class NetworkTests
             Assert.Contains("R14 ", other.Screen);
             mover.Until(() => mover.Board == other.Board, "the added hands");
             other.Click("Done");
-            GameProcess.PlayGames(players);
+            GameProcess.PlayGames(false, players);
             string totals = players[0].WaitFor("TOURNAMENT").Split('\n').First(l => l.StartsWith("totals: "));
             string[] mine = totals.Substring(8).Split("  ");
             Assert.Contains("totals: " + mine[1] + "  " + mine[0], players[1].WaitFor("TOURNAMENT"));
