@@ -265,7 +265,7 @@ public partial class Dodeo : MonoBehaviour
             // Hand rows keep one relative order in every configuration. Each later branch takes a
             // subset of this list in the same order and packs it from row 1 down, so a hand sits
             // on a different row in each configuration. Even, for instance, is row 5 here, row 2
-            // in Beginner, row 3 in Easy and Hard, and row 4 in Medium. Its label and values are
+            // in Original, row 3 in Easy and Hard, and row 4 in Medium. Its label and values are
             // copied into every branch, so changing a hand means editing each copy.
             R01L.text = "Max";
             R01R.text = "100";
@@ -538,7 +538,7 @@ public partial class Dodeo : MonoBehaviour
             // 04D6 - u -> BEG configuration - Beginner does not show MinQ
 
             R01L.color = Color.red;
-            // Beginner fills rows 1 to 12 with twelve of the All hands in the same order and
+            // Original fills rows 1 to 12 with twelve of the All hands in the same order and
             // blanks 13 to 24. Colours are written only for rows 1 to 12 and 24 to 28. Rows 13 to
             // 23 keep their earlier colours, which show on nothing while their text is empty.
             R01R.color = Color.blue;
@@ -776,7 +776,7 @@ public partial class Dodeo : MonoBehaviour
             R12C5Text.text = "20";
 
             // Rows 13 to 24 are blanked so that text from a longer configuration shown earlier,
-            // such as All, does not remain under Beginner's twelve rows.
+            // such as All, does not remain under Original's twelve rows.
             R13L.text = "";
             R13R.text = "";
             R13C1Text.text = "";
@@ -1213,7 +1213,7 @@ public partial class Dodeo : MonoBehaviour
         }
         else if (HandConfiguration == Dodeo.HandConfigurationType.Medium)
         {
-            // Medium fills rows 1 to 12 and blanks 13 to 24. That is the same length as Beginner,
+            // Medium fills rows 1 to 12 and blanks 13 to 24. That is the same length as Original,
             // which is why the two share the row-13 condition in the state block. Colours are
             // written for rows 1 to 12 only.
             R01L.color = Color.red;
@@ -1903,7 +1903,7 @@ public partial class Dodeo : MonoBehaviour
 
             // From this row on, each MaxQ row carries the opposite L and R colours from the same
             // values in other configurations. Boat is blue then red here, but red then blue in
-            // All, Beginner and Hard. Only Max keeps its usual red and blue.
+            // All, Original and Hard. Only Max keeps its usual red and blue.
             R02L.color = Color.red;
             R02R.color = Color.blue;
             R02C1Text.color = Color.blue;
@@ -2220,7 +2220,7 @@ public partial class Dodeo : MonoBehaviour
             {
 
                 // These conditions mirror how many rows each branch fills. MaxQ fills 6, so its
-                // cells are hidden from row 7. Easy fills 10, so from row 11. Medium and Beginner
+                // cells are hidden from row 7. Easy fills 10, so from row 11. Medium and Original
                 // fill 12, so from row 13. Hard fills 14, so from row 15. If a configuration's row
                 // count changes above, it must move to the matching condition here, or its new
                 // rows stay hidden or its blanked rows keep their cells. Only the C1 to C5 objects
@@ -2253,7 +2253,7 @@ public partial class Dodeo : MonoBehaviour
             }
 
             // Rows 11 and 12 are the first rows past Easy's ten, and MaxQ is shorter still. Medium
-            // and Beginner both fill through row 12, so they are not listed.
+            // and Original both fill through row 12, so they are not listed.
             if (HandConfiguration == Dodeo.HandConfigurationType.MaxQ || HandConfiguration == Dodeo.HandConfigurationType.Easy)
             {
                 R11C1.gameObject.SetActive(false);
@@ -2269,7 +2269,7 @@ public partial class Dodeo : MonoBehaviour
                 R12C5.gameObject.SetActive(false);
             }
 
-            // Rows 13 and 14 lie past the twelve rows of Medium and Beginner. Hard fills through
+            // Rows 13 and 14 lie past the twelve rows of Medium and Original. Hard fills through
             // row 14, so of the five shorter configurations only Hard is left out here.
             if (HandConfiguration == Dodeo.HandConfigurationType.MaxQ || HandConfiguration == Dodeo.HandConfigurationType.Easy || HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == Dodeo.HandConfigurationType.Original)
             {

@@ -17,7 +17,7 @@ public partial class Dodeo : MonoBehaviour {
 		// Logs the count on every call, including counts that reveal nothing.
 		Debug.Log("DisplayAddedHands handsAdded " + handsAdded);
 		// Each configuration places its added rows just past its own base rows. MaxQ uses rows 7
-		// to 10, HighLow and Medium use 13 to 16, Hard uses 15 to 18, and All uses 25 to 28. These
+		// to 10, Original and Medium use 13 to 16, Hard uses 15 to 18, and All uses 25 to 28. These
 		// are separate ifs rather than else-ifs, so exactly one block runs for a given
 		// HandConfiguration, or none for any value not listed.
 		if (HandConfiguration == HandConfigurationType.MaxQ)
@@ -122,7 +122,7 @@ public partial class Dodeo : MonoBehaviour {
 			}
 		}
 		
-		// HighLow adds orange for "Even" and "Odd" and purple for "No 1's". "2 Pair" shares yellow
+		// Original adds orange for "Even" and "Odd" and purple for "No 1's". "2 Pair" shares yellow
 		// with "Boat".
 		if (HandConfiguration == HandConfigurationType.Original)
 		{
@@ -132,7 +132,7 @@ public partial class Dodeo : MonoBehaviour {
 				R13R.gameObject.SetActive(true);
 				R13R.color = Color.gray;
 				R13R.text = AddedHands[0];
-				// Only "Max" is pink in HighLow. The oak and iar groups run from 2 to 4 oak and
+				// Only "Max" is pink in Original. The oak and iar groups run from 2 to 4 oak and
 				// from 3 to 5 iar.
 				if (R13R.text == "Max")
 				{
@@ -248,7 +248,7 @@ public partial class Dodeo : MonoBehaviour {
 			}
 		}
 		
-		// Medium shares rows 13 to 16 with HighLow, but its name sets differ. "Mean" and "Min"
+		// Medium shares rows 13 to 16 with Original, but its name sets differ. "Mean" and "Min"
 		// join "Max" as pink, only "Even" is orange, and the iar group runs from 2 to 4.
 		if (HandConfiguration == HandConfigurationType.Medium)
 		{
@@ -374,7 +374,7 @@ public partial class Dodeo : MonoBehaviour {
 			}
 		}
 		
-		// Hard starts at row 15, which is two rows later than HighLow and Medium.
+		// Hard starts at row 15, which is two rows later than Original and Medium.
 		if (HandConfiguration == HandConfigurationType.Hard)
 		{
 			if (handsAdded == 2)

@@ -38,7 +38,7 @@ public partial class Dodeo : MonoBehaviour
 
         // The turn limit equals the number of labelled rows set further down for the same
         // configuration. MaxQ labels R01–R06 and gets 6, Easy labels R01–R10 and gets 10, Medium
-        // and Normal label R01–R12 and get 12, Hard labels R01–R14 and gets 14, and All labels
+        // and Original label R01–R12 and get 12, Hard labels R01–R14 and gets 14, and All labels
         // R01–R24 and gets 24. Change a limit and its label list together, or the two counts will
         // disagree. A configuration value that matches none of these branches leaves turnLimit at
         // whatever it held before this call.
@@ -220,7 +220,7 @@ public partial class Dodeo : MonoBehaviour
         }
         else if (HandConfiguration == HandConfigurationType.Original)
         {
-            // Normal has 12 labels for its 12 turns, so rows 13–16 are blanked and hidden.
+            // Original has 12 labels for its 12 turns, so rows 13–16 are blanked and hidden.
             R01L.text = "Max";
             R02L.text = "Even";
             R03L.text = "Odd";
@@ -281,7 +281,7 @@ public partial class Dodeo : MonoBehaviour
         }
         else if (HandConfiguration == HandConfigurationType.Medium)
         {
-            // Medium trims the same rows as Normal, 13–16, and has the same 12 turns. Only the
+            // Medium trims the same rows as Original, 13–16, and has the same 12 turns. Only the
             // hands named on its labels differ.
             R01L.text = "Max";
             R02L.text = "Mean";

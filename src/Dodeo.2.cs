@@ -19,7 +19,7 @@ public partial class Dodeo : MonoBehaviour
     }
 
     /// <summary>
-    /// Handles submitted input text. Its meaning depends on State: in Init it is the player's name,
+    /// Handles submitted input text. Its meaning depends on State: in Initial it is the player's name,
     /// in PlayersJoining the host address, and in any other state it is ignored.
     /// </summary>
     public void EnterInfo(string info)
@@ -35,14 +35,14 @@ public partial class Dodeo : MonoBehaviour
         {
             if (State == StateType.Initial)
             {
-                // On a reserved word State stays Init, so the next entry is again taken as a name.
+                // On a reserved word State stays Initial, so the next entry is again taken as a name.
                 if (ReservedWord(info))
                 {
                     textHelp.text = "Reserved word, try again";
                 }
                 else
                 {
-                    // Past this point State is no longer Init, so later entries are never read as
+                    // Past this point State is no longer Initial, so later entries are never read as
                     // a name.
                     State = StateType.NameInput;
                     playerName = info;
@@ -99,7 +99,7 @@ public partial class Dodeo : MonoBehaviour
     }
 
     /// <summary>
-    /// Click on the tetra die. During Init it only shows that die's help. In a game it acts only on
+    /// Click on the tetra die. During Initial it only shows that die's help. In a game it acts only on
     /// this player's turn, with the opponent connected and at least one roll made. The die must
     /// also sit on the board (tetraRow set), not already be taken back (tetraRoll 0) and not be
     /// played (diePlayed[0]).
