@@ -162,6 +162,6 @@ public static class UnityPlayer
         }
         string p1 = dodeo.P1Total.gameObject.activeInHierarchy ? dodeo.P1Total.text : "", p2 = dodeo.P2Total.gameObject.activeInHierarchy ? dodeo.P2Total.text : "";
         if (p1 != "" || p2 != "") s.AppendLine("totals: " + p1 + "  " + p2);
-        return s.ToString();
+        return s.AppendLine().ToString();
     }
 }

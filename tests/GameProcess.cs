@@ -41,15 +41,23 @@ public sealed class GameProcess : IDisposable
             process.StandardInput.WriteLine(line);
             process.StandardInput.Flush();
             typedFrames++;
-            Until(() => Regex.Matches(Output, "^=== > ", RegexOptions.Multiline).Count >= typedFrames, "the screen after " + line);
+            Until(() => Regex.Matches(Output, "^=== > [^\n]*\n(.+\n)*\n", RegexOptions.Multiline).Count >= typedFrames, "the screen after " + line);
         }
         return Screen;
     }
 
     public string Output { get { lock (output) return output.ToString(); } }
 
-    /// <summary>The latest screen printed.</summary>
-    public string Screen { get { string all = Output; return all.Substring(System.Math.Max(0, all.LastIndexOf("=== "))); } }
+    /// <summary>The latest screen printed whole: each ends with an empty line.</summary>
+    public string Screen
+    {
+        get
+        {
+            string all = Output;
+            all = all.Substring(0, Math.Max(0, all.LastIndexOf("\n\n") + 1));
+            return all.Substring(Math.Max(0, all.LastIndexOf("=== ")));
+        }
+    }
 
     public string WaitFor(string text)
     {

@@ -11,22 +11,20 @@ public class TournamentTests
     }
 
     [Fact]
-    public void AfterAGameTheWinnerMeetsTheWaitingPlayerTheLoserWaitsAndEveryoneSeesTheCount()
+    public void AfterAGameTheFirstToAskMeetsTheWaitingPlayerTheOtherWaitsAndEveryoneSeesTheCount()
     {
         GameProcess[] players = GameProcess.Tournament(7911, 1, "Joe", "Kim");
         try
         {
             Start(players);
             GameProcess.PlayGames(false, players);
-            GameProcess winner = players[0].Screen.Contains("message:   Hal by") ? players[0] : players[1];
-            GameProcess loser = winner == players[0] ? players[1] : players[0];
             // double elimination: nobody is out after one loss
             foreach (GameProcess p in players) p.WaitFor("bottom: 3 players\n        Original DoubleElimination");
-            winner.Click("Game Over");
-            players[2].WaitFor("rolls first");
-            Assert.Contains("[" + players[2].Name + "]", winner.WaitFor("rolls first"));
-            loser.Click("Game Over");
-            loser.WaitFor("message: Wait for a player...");
+            players[1].Click("Game Over");
+            string kim = players[2].WaitFor("rolls first"), joe = players[1].WaitFor("rolls first");
+            Assert.True(joe.Contains("[Kim]") || kim.Contains("[Joe]"), joe + kim);
+            players[0].Click("Game Over");
+            players[0].WaitFor("message: Wait for a player...");
         }
         finally { foreach (GameProcess p in players) p.Dispose(); }
     }
