@@ -49,9 +49,6 @@ namespace Mirror
 
     public class NetworkBehaviour : MonoBehaviour
     {
-        public bool isServer { get; internal set; }
-        public bool isClient { get; internal set; }
-        public bool isLocalPlayer { get; internal set; }
         public NetworkConnection connectionToClient { get; internal set; }
         public NetworkConnection connectionToServer { get; internal set; }
 
@@ -78,7 +75,8 @@ namespace Mirror
             if (info.GetCustomAttribute<TargetRpcAttribute>() != null)
             {
                 NetworkConnection target = (NetworkConnection)args[0];
-                if (target == null || target.client == null) return false;
+                if (target == null) return true;
+                if (target.client == null) return false;
                 target.Send(NetworkManager.Message(method, args.Skip(1)));
                 return true;
             }
@@ -136,9 +134,6 @@ namespace Mirror
         NetworkBehaviour SpawnPlayer(NetworkConnection conn, bool server, bool local)
         {
             NetworkBehaviour player = (NetworkBehaviour)Activator.CreateInstance(playerPrefab);
-            player.isServer = server;
-            player.isClient = local;
-            player.isLocalPlayer = local;
             if (server) player.connectionToClient = conn;
             if (local) player.connectionToServer = conn;
             conn.player = player;

@@ -46,7 +46,6 @@ public static class UnityPlayer
     /// <summary>Creates the scene's objects, with the starting state that the scene gives them.</summary>
     public static Dodeo LoadScene()
     {
-        new GameObject().name = "NetworkManager";
         new NetworkManager().playerPrefab = typeof(MyPlayer);
         Dodeo dodeo = new Dodeo();
         dodeo.name = "Dodeo";
