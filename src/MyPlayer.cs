@@ -311,11 +311,16 @@ public class MyPlayer : NetworkBehaviour
         {
             oIndex = -1;
         }
-        Dodeo.pList[pIndex].state = Dodeo.PlayerState.Disconnected;
         if (Dodeo.instance.TournamentConfiguration == Dodeo.TournamentType.RoundRobin)
         {
             Dodeo.instance.RRPlayerDisconnected(pIndex, oIndex);
         }
+        else if (Dodeo.pList[pIndex].state == Dodeo.PlayerState.Waiting)
+        {
+            // out of the elimination without a game; a game's loser is counted by ProcessGameResult
+            Dodeo.instance.remaining--;
+        }
+        Dodeo.pList[pIndex].state = Dodeo.PlayerState.Disconnected;
         if (oIndex != -1)
         {
             TargetRpcOpponentDisconnected(Dodeo.pList[oIndex].pConn);

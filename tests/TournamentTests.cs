@@ -118,4 +118,20 @@ public class TournamentTests
         }
         finally { foreach (GameProcess p in players) p.Dispose(); }
     }
+
+    [Fact]
+    public void AWaitingPlayerWhoLeavesAnEliminationIsOutAndTheOneGameLeftEndsIt()
+    {
+        GameProcess[] players = GameProcess.Tournament(7918, 0, "Joe", "Kim");
+        try
+        {
+            Start(players);
+            players[2].WaitFor("Wait for a player...");
+            players[2].Quit();
+            GameProcess.PlayGames(false, players[0], players[1]);
+            Assert.Contains("1 of 3 remain", players[0].WaitFor("TOURNAMENT WINNER"));
+            players[1].WaitFor("TOURNAMENT WINNER");
+        }
+        finally { foreach (GameProcess p in players) p.Dispose(); }
+    }
 }
