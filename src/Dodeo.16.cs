@@ -28,7 +28,7 @@ public partial class Dodeo : MonoBehaviour
                 {
                     RightButtonText.text = "Mean";
                 }
-                else if(HandConfiguration == HandConfigurationType.Easy)
+                else if(HandConfiguration == HandConfigurationType.Original)
                 {
                     RightButtonText.text = "Even";
                 }
@@ -62,7 +62,7 @@ public partial class Dodeo : MonoBehaviour
             }
             else if (RightButtonText.text == "Even")
             {
-                if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Hard)
+                if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Hard)
                 {
                     RightButtonText.text = "Odd";
                 }
@@ -77,7 +77,7 @@ public partial class Dodeo : MonoBehaviour
                 {
                     RightButtonText.text = "E&O";
                 }
-                else if (HandConfiguration == HandConfigurationType.Easy)
+                else if (HandConfiguration == HandConfigurationType.Original)
                 {
                     RightButtonText.text = "Boat";
                 }
@@ -96,7 +96,7 @@ public partial class Dodeo : MonoBehaviour
             }
             else if (RightButtonText.text == "Boat")
             {
-                if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Hard)
+                if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Hard)
                 {
                     RightButtonText.text = "2 Pair";
                 }
@@ -111,7 +111,7 @@ public partial class Dodeo : MonoBehaviour
                 {
                     RightButtonText.text = "5 oak";
                 }
-                else if (HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Medium)
+                else if (HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Medium)
                 {
                     RightButtonText.text = "4 oak";
                 }
@@ -131,7 +131,7 @@ public partial class Dodeo : MonoBehaviour
             }
             else if (RightButtonText.text == "4 oak")
             {
-                if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Medium)
+                if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Medium)
                 {
                     RightButtonText.text = "3 oak";
                 }
@@ -150,7 +150,7 @@ public partial class Dodeo : MonoBehaviour
                 {
                     RightButtonText.text = "None oak";
                 }
-                else if (HandConfiguration == HandConfigurationType.Easy)
+                else if (HandConfiguration == HandConfigurationType.Original)
                 {
                     RightButtonText.text = "5 iar";
                 }
@@ -169,7 +169,7 @@ public partial class Dodeo : MonoBehaviour
             }
             else if (RightButtonText.text == "4 iar")
             {
-                if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Medium)
+                if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Medium)
                 {
                     RightButtonText.text = "3 iar";
                 }
@@ -184,9 +184,9 @@ public partial class Dodeo : MonoBehaviour
                 {
                     RightButtonText.text = "2 iar";
                 }
-                else if (HandConfiguration == HandConfigurationType.Easy)
+                else if (HandConfiguration == HandConfigurationType.Original)
                 {
-                    // Easy runs Max, Even, Odd, Boat, 2 Pair, 4 oak, 3 oak, 2 oak, 5 iar, 4 iar, 3
+                    // Original runs Max, Even, Odd, Boat, 2 Pair, 4 oak, 3 oak, 2 oak, 5 iar, 4 iar, 3
                     // iar, and ends on "No 1's".
                     RightButtonText.text = "No 1's";
                     LeftButtonText.text = "No hand";
@@ -231,7 +231,7 @@ public partial class Dodeo : MonoBehaviour
                 // In this half only All gets this far, through None iar and the "No" labels; it
                 // ends here after the full order.
                 RightButtonText.text = "No 1's";
-                if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Medium)
+                if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Medium)
                 {
                     LeftButtonText.text = "No hand";
                 }
@@ -243,7 +243,7 @@ public partial class Dodeo : MonoBehaviour
             {
                 LeftButtonText.text = "Mean";
             }
-            else if (HandConfiguration == HandConfigurationType.Easy)
+            else if (HandConfiguration == HandConfigurationType.Original)
             {
                 LeftButtonText.text = "Even";
             }
@@ -277,7 +277,7 @@ public partial class Dodeo : MonoBehaviour
         }
         else if (LeftButtonText.text == "Even")
         {
-            if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Hard)
+            if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Hard)
             {
                 LeftButtonText.text = "Odd";
             }
@@ -292,7 +292,7 @@ public partial class Dodeo : MonoBehaviour
             {
                 LeftButtonText.text = "E&O";
             }
-            else if (HandConfiguration == HandConfigurationType.Easy)
+            else if (HandConfiguration == HandConfigurationType.Original)
             {
                 LeftButtonText.text = "Boat";
             }
@@ -311,7 +311,7 @@ public partial class Dodeo : MonoBehaviour
         }
         else if (LeftButtonText.text == "Boat")
         {
-            if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Hard)
+            if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Hard)
             {
                 LeftButtonText.text = "2 Pair";
             }
@@ -326,7 +326,7 @@ public partial class Dodeo : MonoBehaviour
             {
                 LeftButtonText.text = "5 oak";
             }
-            else if (HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Medium)
+            else if (HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Medium)
             {
                 LeftButtonText.text = "4 oak";
             }
@@ -345,7 +345,7 @@ public partial class Dodeo : MonoBehaviour
         }
         else if (LeftButtonText.text == "4 oak")
         {
-            if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Medium)
+            if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Medium)
             {
                 LeftButtonText.text = "3 oak";
             }
@@ -364,7 +364,7 @@ public partial class Dodeo : MonoBehaviour
             {
                 LeftButtonText.text = "None oak";
             }
-            else if (HandConfiguration == HandConfigurationType.Easy)
+            else if (HandConfiguration == HandConfigurationType.Original)
             {
                 LeftButtonText.text = "5 iar";
             }
@@ -383,7 +383,7 @@ public partial class Dodeo : MonoBehaviour
         }
         else if (LeftButtonText.text == "4 iar")
         {
-            if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Medium)
+            if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Medium)
             {
                 LeftButtonText.text = "3 iar";
             }
@@ -398,7 +398,7 @@ public partial class Dodeo : MonoBehaviour
             {
                 LeftButtonText.text = "2 iar";
             }
-            else if (HandConfiguration == HandConfigurationType.Easy)
+            else if (HandConfiguration == HandConfigurationType.Original)
             {
                 LeftButtonText.text = "No 1's";
                 RightButtonText.text = "No hand";
@@ -439,7 +439,7 @@ public partial class Dodeo : MonoBehaviour
         else if (LeftButtonText.text == "No 2's")
         {
             LeftButtonText.text = "No 1's";
-            if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Medium)
+            if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Medium)
             {
                 RightButtonText.text = "No hand";
             }

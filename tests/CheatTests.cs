@@ -37,8 +37,8 @@ public class CheatTests
     [Fact]
     public void RollDoOverTurnDoOverAndAddTwoHands()
     {
-        Scene scene = new Scene(1);
-        scene.HostBotGame(0, 2);
+        Scene scene = new Scene(3);
+        scene.HostBotGame();
         int turns = 0;
         foreach (string cheat in new[] { "Roll do over", "Turn do over", "Add 2 hands" })
         {
@@ -77,8 +77,8 @@ public class CheatTests
                     Assert.Contains("[Next hand]", scene.Screen);
                     scene.Do(scene.Left == "Next hand" ? "left" : "right");
                     string hand = scene.Left == "Next hand" ? scene.Right : scene.Left;
-                    // Medium's hands after Max
-                    Assert.Equal("Mean", hand);
+                    // Original's hands after Max
+                    Assert.Equal("Even", hand);
                     Click(scene, hand);
                     Assert.Contains("Hand 1 selected: " + hand, scene.dodeo.textHelp.text);
                     Click(scene, "Max");
