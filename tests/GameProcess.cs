@@ -132,20 +132,35 @@ public sealed class GameProcess : IDisposable
         }
     }
 
-    /// <summary>A host Hal with the tournament type chosen by that many right clicks, and the players who join
-    /// by typing this machine's address; the host admits each.</summary>
-    public static GameProcess[] Tournament(int port, int tournamentClicks, params string[] joiners)
+    /// <summary>A host Hal, waiting for players, with the tournament type and the hands chosen by that
+    /// many right clicks.</summary>
+    public static GameProcess Host(int port, int tournamentClicks, int handClicks = 0)
     {
         GameProcess host = new GameProcess("Hal", port);
         host.Do("type Hal", "right");
         for (int i = 0; i < tournamentClicks; i++) host.Do("right");
-        host.Do("left", "left", "left");
+        host.Do("left");
+        for (int i = 0; i < handClicks; i++) host.Do("right");
+        host.Do("left", "left");
+        return host;
+    }
+
+    /// <summary>Types the player's name, chooses Join and types this machine's address.</summary>
+    public void Join()
+    {
+        Do("type " + Name, "left", "type 127.0.0.1");
+    }
+
+    /// <summary>The host, and the players who join; the host admits each.</summary>
+    public static GameProcess[] Tournament(int port, int tournamentClicks, params string[] joiners)
+    {
+        GameProcess host = Host(port, tournamentClicks);
         GameProcess[] players = new GameProcess[joiners.Length + 1];
         players[0] = host;
         for (int i = 0; i < joiners.Length; i++)
         {
             players[i + 1] = new GameProcess(joiners[i], port);
-            players[i + 1].Do("type " + joiners[i], "left", "type 127.0.0.1");
+            players[i + 1].Join();
             host.WaitFor((i + 2) + ". " + joiners[i] + "    - accept this player?");
             host.Click("Yes");
             players[i + 1].WaitFor("You're in!");

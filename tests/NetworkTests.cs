@@ -6,9 +6,9 @@ public class NetworkTests
     [Fact]
     public void TheHostWaitsForPlayersWithItsConfiguration()
     {
-        using (GameProcess host = new GameProcess("Hal", 7901))
+        using (GameProcess host = GameProcess.Host(7901, 1, 1))
         {
-            string screen = host.Do("type Hal", "right", "right", "left", "right", "left", "left");
+            string screen = host.Screen;
             Assert.Contains("message: 1. Hal    - waiting for players", screen);
             Assert.Contains("Easy DoubleElimination", screen);
             Assert.Contains("left: [Hal]   right: [?]", screen);
@@ -18,11 +18,10 @@ public class NetworkTests
     [Fact]
     public void AJoinerIsOfferedToTheHostAndAdmittedWithTheHostsConfiguration()
     {
-        using (GameProcess host = new GameProcess("Hal", 7902))
+        using (GameProcess host = GameProcess.Host(7902, 0, 2))
         using (GameProcess joe = new GameProcess("Joe", 7902))
         {
-            host.Do("type Hal", "right", "left", "right", "right", "left", "left");
-            joe.Do("type Joe", "left", "type 127.0.0.1");
+            joe.Join();
             Assert.Contains("left: [Yes]   right: [No]", host.WaitFor("message: 2. Joe    - accept this player?"));
             host.Click("Yes");
             Assert.Contains("bottom: Medium SingleElimination", joe.WaitFor("message: You're in! Please stand by..."));
@@ -34,14 +33,13 @@ public class NetworkTests
     [Fact]
     public void ARejectedJoinerIsBackAtTheStartAndOffTheHostsList()
     {
-        using (GameProcess host = new GameProcess("Hal", 7903))
+        using (GameProcess host = GameProcess.Host(7903, 0))
         using (GameProcess joe = new GameProcess("Joe", 7903))
         using (GameProcess kim = new GameProcess("Kim", 7903))
         {
-            host.Do("type Hal", "right", "left", "left", "left");
-            joe.Do("type Joe", "left", "type 127.0.0.1");
+            joe.Join();
             host.WaitFor("2. Joe    - accept this player?");
-            kim.Do("type Kim", "left", "type 127.0.0.1");
+            kim.Join();
             host.Click("No");
             Assert.Contains("name box: enter your name here", joe.WaitFor("message: Rejected Joe"));
             host.WaitFor("2. Kim    - accept this player?");

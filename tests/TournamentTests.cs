@@ -77,14 +77,13 @@ public class TournamentTests
     [Fact]
     public void APlayerWhoLeavesBeforeTheStartIsDroppedFromTheHostsList()
     {
-        using (GameProcess host = new GameProcess("Hal", 7916))
+        using (GameProcess host = GameProcess.Host(7916, 0))
         using (GameProcess joe = new GameProcess("Joe", 7916))
         using (GameProcess kim = new GameProcess("Kim", 7916))
         {
-            host.Do("type Hal", "right", "left", "left", "left");
-            joe.Do("type Joe", "left", "type 127.0.0.1");
+            joe.Join();
             host.WaitFor("2. Joe    - accept this player?");
-            kim.Do("type Kim", "left", "type 127.0.0.1");
+            kim.Join();
             joe.Quit();
             host.WaitFor("2. Kim - accept this player?");
             host.Click("Yes");
