@@ -35,8 +35,9 @@ public partial class Dodeo : MonoBehaviour
         }
         // Compaction: when slot j is empty, every later slot shifts down one place. For example,
         // [(3,1), -1, (5,2), -1, ...] becomes [(3,1), (5,2), -1, ...]. The bound is 54 because the
-        // copy reads k + 1, which reaches at most 55.
-        for(int j = 0; j <= 54; ++j) {
+        // copy reads k + 1, which reaches at most 55. Slots are visited from the end, so a run of
+        // empty slots closes up whole.
+        for(int j = 54; j >= 0; --j) {
             if (valueStolen[j, 0] == -1) {
                 for(int k = j; k <= 54; ++k) {
                     valueStolen[k, 0] = valueStolen[k + 1, 0];

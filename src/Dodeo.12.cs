@@ -219,9 +219,9 @@ public partial class Dodeo : MonoBehaviour
 
     private bool ThreeOakMade()
     {
-        if (sorted[2] != 0 && sorted[0] != 0 && sorted[0] == sorted[1] && sorted[1] == sorted[2]
+        if (sorted[2] != 0 && (sorted[0] != 0 && sorted[0] == sorted[1] && sorted[1] == sorted[2]
          || sorted[1] == sorted[2] && sorted[2] == sorted[3]
-         || sorted[2] == sorted[3] && sorted[3] == sorted[4]) return true;
+         || sorted[2] == sorted[3] && sorted[3] == sorted[4])) return true;
             return false;
     }
 

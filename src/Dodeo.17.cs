@@ -561,7 +561,7 @@ public partial class Dodeo : MonoBehaviour {
 				}
 				else if ((R26R.text == "No Dice") || (R26R.text == "No 4's") || (R26R.text == "No 3's") || (R26R.text == "No 2's") || (R26R.text == "No 1's"))
 				{
-					Orange26.gameObject.SetActive(true);
+					Purple26.gameObject.SetActive(true);
 				}
 			}
 			if (handsAdded == 4)

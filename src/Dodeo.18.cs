@@ -96,9 +96,7 @@ public partial class Dodeo : MonoBehaviour
             }
         }
         Debug.Log("FindOpponent did not find an opponent for " + pName);
-        // With no name match this returns the first slot's own connection, not an opponent
-        // connection.
-        return pList[0].pConn;
+        return null;
     }
 
     // the server will find the opponent index based on the player's connection

@@ -239,7 +239,7 @@ public partial class Dodeo : MonoBehaviour
                 }
                 if (!alreadyPlayed && (oIndex == -1 || (pList[oIndex].pName != PlayedList[i, 0])))  // not already played, not currently playing
                 {
-                    PlayedList[pIndex, wtl+1] = pList[i].pName;
+                    PlayedList[pIndex, ++wtl] = pList[i].pName;
                     PlayedList[i, gPlayed+1] = pList[pIndex].pName;
                     pList[pIndex].ties++;
                     pList[i].ties++;
@@ -343,11 +343,11 @@ public partial class Dodeo : MonoBehaviour
             {
                 if (botPlaying)
                 {
-                    DisplayHelp("\nTOURNAMENT\n" + pList[wIndex].pName + "\n*****", true);
+                    DisplayHelp("\nTOURNAMENT\n" + pList[pReqIndex].pName + "\n*****", true);
                 }
                 else
                 {
-                    string sText = "\nTOURNAMENT WINNER\n" + pList[wIndex].pName + "\n\n*   *   *   *   *";
+                    string sText = "\nTOURNAMENT WINNER\n" + pList[pReqIndex].pName + "\n\n*   *   *   *   *";
                     Debug.Log("Calling MyPlayer.instance.CmdCompletedTournament");
                     MyPlayer.instance.CmdCompletedTournament(sText);
                 }

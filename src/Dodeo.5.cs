@@ -983,6 +983,7 @@ public partial class Dodeo : MonoBehaviour
         }
         if (!botMadeHand)
         {
+            r = -1;
             if (HandConfiguration == Dodeo.HandConfigurationType.All)
                 r = 6;
             else if (HandConfiguration == Dodeo.HandConfigurationType.Hard)
@@ -1297,17 +1298,17 @@ public partial class Dodeo : MonoBehaviour
                     if (board[r, 0] == 0 && tVal != board[r, 1]
                         && tVal != board[r, 2] && tVal != board[r, 3] && tVal != board[r, 4])
                         BoardClick(r, 0);
-                    if (board[r, 1] == 0 && tVal != board[r, 0]
-                        && tVal != board[r, 2] && tVal != board[r, 3] && tVal != board[r, 4])
+                    if (board[r, 1] == 0 && cVal != board[r, 0]
+                        && cVal != board[r, 2] && cVal != board[r, 3] && cVal != board[r, 4])
                         BoardClick(r, 1);
-                    if (board[r, 2] == 0 && tVal != board[r, 1]
-                        && tVal != board[r, 0] && tVal != board[r, 3] && tVal != board[r, 4])
+                    if (board[r, 2] == 0 && oVal != board[r, 1]
+                        && oVal != board[r, 0] && oVal != board[r, 3] && oVal != board[r, 4])
                         BoardClick(r, 2);
-                    if (board[r, 3] == 0 && tVal != board[r, 1]
-                        && tVal != board[r, 2] && tVal != board[r, 0] && tVal != board[r, 4])
+                    if (board[r, 3] == 0 && dVal != board[r, 1]
+                        && dVal != board[r, 2] && dVal != board[r, 0] && dVal != board[r, 4])
                         BoardClick(r, 3);
-                    if (board[r, 4] == 0 && tVal != board[r, 1]
-                        && tVal != board[r, 2] && tVal != board[r, 3] && tVal != board[r, 0])
+                    if (board[r, 4] == 0 && iVal != board[r, 1]
+                        && iVal != board[r, 2] && iVal != board[r, 3] && iVal != board[r, 0])
                         BoardClick(r, 4);
                 }
                 botMadeHand = HandMade(r);

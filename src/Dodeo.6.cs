@@ -223,7 +223,7 @@ public partial class Dodeo : MonoBehaviour
                     BoardClick(colRowAvail[r, 2], 2);
                 else if (c == 3 && board[colRowAvail[r, 3], 3] == 0)
                     BoardClick(colRowAvail[r, 3], 3);
-                else if (board[colRowAvail[r, 4], 4] == 0)
+                else if (c == 4 && board[colRowAvail[r, 4], 4] == 0)
                     BoardClick(colRowAvail[r, 4], 4);
 
                 // Only a strict gain is kept, so ties leave the earlier placement.

@@ -94,4 +94,15 @@ public class CheatTests
         scene.PlayToGameOver();
         Assert.Contains("R14", scene.Screen);
     }
+
+    [Fact]
+    public void InAllEachAddedHandIsMarkedWithTheColourOfItsGroup()
+    {
+        Scene scene = new Scene();
+        scene.HostBotGame(0, 5);
+        scene.dodeo.OpponentAdded2Hands("Max", "No Dice");
+        Assert.Equal("No Dice", scene.RowLabel(26));
+        Assert.True(scene.dodeo.Purple26.gameObject.activeSelf);
+        Assert.False(scene.dodeo.Orange26.gameObject.activeSelf);
+    }
 }

@@ -36,17 +36,22 @@ public class NetworkTests
         using (GameProcess host = GameProcess.Host(7903, 0))
         using (GameProcess joe = new GameProcess("Joe", 7903))
         using (GameProcess kim = new GameProcess("Kim", 7903))
+        using (GameProcess lee = new GameProcess("Lee", 7903))
         {
             joe.Join();
             host.WaitFor("2. Joe    - accept this player?");
-            kim.Join();
-            host.Click("No");
-            Assert.Contains("name box: enter your name here", joe.WaitFor("message: Rejected Joe"));
-            host.WaitFor("2. Kim    - accept this player?");
             host.Click("Yes");
-            kim.WaitFor("You're in!");
+            kim.Join();
+            host.WaitFor("3. Kim    - accept this player?");
+            lee.Join();
+            host.Click("No");
+            Assert.Contains("name box: enter your name here", kim.WaitFor("message: Rejected Kim"));
+            // the next applicant takes Kim's place; Joe, admitted, is not offered again
+            host.WaitFor("3. Lee    - accept this player?");
+            host.Click("Yes");
+            lee.WaitFor("You're in!");
             host.Click("Start Tourney");
-            Assert.Contains("Start tourney with 2 players?", host.Screen);
+            Assert.Contains("Start tourney with 3 players?", host.Screen);
         }
     }
 

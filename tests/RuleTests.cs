@@ -46,4 +46,29 @@ public class RuleTests
         other.Do("cell 3 1", "cell 3 2", "cell 3 3", "cell 3 4", "cell 3 5");
         Assert.Equal("18", other.dodeo.R03L.text);
     }
+
+    [Fact]
+    public void InItsNoneOakRowTheBotPlacesOnlyTheDiceWhoseValuesTheRowLacks()
+    {
+        Scene scene = new Scene(1);
+        scene.HostBotGame(0, 3);
+        scene.dodeo.StartGame("Bot", false);
+        BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+        int[,] board = (int[,])typeof(Dodeo).GetField("board", flags).GetValue(scene.dodeo);
+        int[,] owner = (int[,])typeof(Dodeo).GetField("valueOwner", flags).GetValue(scene.dodeo);
+        int[,] points = (int[,])typeof(Dodeo).GetField("points", flags).GetValue(scene.dodeo);
+        // Hard's None oak row is the bot's: 1, 5 and 7 in columns 1, 3 and 4
+        foreach (int col in new[] { 0, 2, 3 }) owner[9, col] = 2;
+        board[9, 0] = 1; board[9, 2] = 5; board[9, 3] = 7;
+        points[9, 1] = 13;
+        scene.Do("right");
+        string[] names = { "tetraRoll", "cubicRoll", "ocRoll", "dodecRoll", "icRoll" };
+        int[] dice = { 5, 2, 3, 6, 9 };
+        for (int i = 0; i < 5; i++) typeof(Dodeo).GetField(names[i], flags).SetValue(scene.dodeo, dice[i]);
+        scene.Do("right");
+        // the 2 and the 9 make the hand; the tetra's 5, already in the row, does not stop them
+        Assert.Equal("2", scene.Cell(10, 2).text);
+        Assert.Equal("9", scene.Cell(10, 5).text);
+        Assert.Equal(74, points[9, 1]);
+    }
 }

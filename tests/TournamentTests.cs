@@ -119,6 +119,31 @@ public class TournamentTests
     }
 
     [Fact]
+    public void APlayerWhoLeavesAnEliminationFinalAheadLeavesTheOtherTheWinner()
+    {
+        GameProcess[] players = GameProcess.Tournament(7919, 0, "Joe");
+        try
+        {
+            Start(players);
+            GameProcess hal = players[0], joe = players[1];
+            if (hal.OnTurn)
+            {
+                // each of Hal's dice in a row of its own: he owns no row
+                hal.Click("Roll");
+                for (int col = 1; col <= 5; col++) hal.Do($"cell {col} {col}");
+                hal.Click("Done");
+            }
+            joe.Until(() => joe.OnTurn, "its turn");
+            joe.PlayTurn();
+            hal.Until(() => hal.OnTurn, "its turn");
+            joe.Quit();
+            // Joe's lead is taken away, and the tie leaves Hal the one player left
+            Assert.Contains("TOURNAMENT WINNER\n            Hal", hal.WaitFor("TOURNAMENT WINNER"));
+        }
+        finally { foreach (GameProcess p in players) p.Dispose(); }
+    }
+
+    [Fact]
     public void AWaitingPlayerWhoLeavesAnEliminationIsOutAndTheOneGameLeftEndsIt()
     {
         GameProcess[] players = GameProcess.Tournament(7918, 0, "Joe", "Kim");
