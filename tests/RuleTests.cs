@@ -10,6 +10,13 @@ public class RuleTests
         scene.HostBotGame();
         scene.dodeo.StartGame("Bot", true);
         scene.Do(scene.Left == "Roll" ? "left" : "right");
+        SetDice(scene, dice);
+        return scene;
+    }
+
+    // The roll just made shows these values instead, on the dice and in their buttons.
+    static void SetDice(Scene scene, int[] dice)
+    {
         string[] names = { "tetraRoll", "cubicRoll", "ocRoll", "dodecRoll", "icRoll" };
         string[] labels = { "TetraButtonText", "CubicButtonText", "OcButtonText", "DodecButtonText", "IcButtonText" };
         for (int i = 0; i < 5; i++)
@@ -17,7 +24,6 @@ public class RuleTests
             typeof(Dodeo).GetField(names[i], BindingFlags.Instance | BindingFlags.NonPublic).SetValue(scene.dodeo, dice[i]);
             ((TMPro.TextMeshProUGUI)typeof(Dodeo).GetField(labels[i]).GetValue(scene.dodeo)).text = dice[i].ToString();
         }
-        return scene;
     }
 
     [Fact]
@@ -62,9 +68,7 @@ public class RuleTests
         board[9, 0] = 1; board[9, 2] = 5; board[9, 3] = 7;
         points[9, 1] = 13;
         scene.Do("right");
-        string[] names = { "tetraRoll", "cubicRoll", "ocRoll", "dodecRoll", "icRoll" };
-        int[] dice = { 5, 2, 3, 6, 9 };
-        for (int i = 0; i < 5; i++) typeof(Dodeo).GetField(names[i], flags).SetValue(scene.dodeo, dice[i]);
+        SetDice(scene, new[] { 5, 2, 3, 6, 9 });
         scene.Do("right");
         // the 2 and the 9 make the hand; the tetra's 5, already in the row, does not stop them
         Assert.Equal("2", scene.Cell(10, 2).text);
