@@ -5,7 +5,6 @@ using System.Diagnostics;
 using Debug=UnityEngine.Debug;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using AdvancedDissonanceSystem;
 using Mirror;
 using Random = UnityEngine.Random;
 

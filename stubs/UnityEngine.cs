@@ -94,4 +94,3 @@ namespace UnityEngine.UI
 
 namespace UnityEngine.SceneManagement { }
 namespace UnityEngine.Assertions { }
-namespace AdvancedDissonanceSystem { }
