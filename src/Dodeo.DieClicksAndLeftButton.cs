@@ -217,7 +217,7 @@ public partial class Dodeo : MonoBehaviour {
                             return; // the left button's "Yes" now answers for this applicant
                         } else {
                             // Limit of 8 players. Otherwise admit new players until host decides to start, then waiting admitted players should be rejected.
-                            if (playerCount < 8) {
+                            if (playerCount < MaxPlayers) {
                                 // Below 8 players the host stops admitting and may start or wait
                                 // for more.
                                 hostIsAdmitting = false;

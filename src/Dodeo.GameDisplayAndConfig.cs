@@ -427,9 +427,9 @@ public partial class Dodeo : MonoBehaviour
         RepositionTotals();
 
         // Clears the whole 8 by 8 PlayedList for the new game.
-        for (int row = 0; row < 8; row++)
+        for (int row = 0; row < MaxPlayers; row++)
         {
-            for (int col = 0; col < 8; col++)
+            for (int col = 0; col < MaxPlayers; col++)
             {
                 PlayedList[row, col] = "";
             }

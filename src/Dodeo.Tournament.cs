@@ -21,8 +21,8 @@ public partial class Dodeo : MonoBehaviour
         public PlayerState state;
         public int tourneyInfoPointer;
     }
-    public static MyPlayers[] pList= new MyPlayers[8];
-    public string[,] PlayedList = new string[8, 8];
+    public static MyPlayers[] pList= new MyPlayers[MaxPlayers];
+    public string[,] PlayedList = new string[MaxPlayers, MaxPlayers];
 
     // local
     private int[] sorted = new int[5];
