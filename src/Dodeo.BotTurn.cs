@@ -150,7 +150,7 @@ public partial class Dodeo : MonoBehaviour
                         else
                             AddAHand("E&O");
                     }
-                    else if (HandConfiguration == default(Dodeo.HandConfigurationType))
+                    else if (HandConfiguration == Dodeo.HandConfigurationType.Original)
                     {
                         AddAHand("5 iar");
                         if (tVal == 4 && cVal == 6 && oVal == 8 && dVal == 12 && iVal == 20)
@@ -383,7 +383,7 @@ public partial class Dodeo : MonoBehaviour
             // is not yet made. Most blocks also need the row to be unowned or the bot's. Setting
             // botMadeHand skips every later block, so block order is priority order.
             r = -1;
-            if (HandConfiguration == Dodeo.HandConfigurationType.All || HandConfiguration == default(Dodeo.HandConfigurationType)
+            if (HandConfiguration == Dodeo.HandConfigurationType.All || HandConfiguration == Dodeo.HandConfigurationType.Original
                || HandConfiguration == Dodeo.HandConfigurationType.Hard || HandConfiguration == Dodeo.HandConfigurationType.MaxQ
                 || HandConfiguration == Dodeo.HandConfigurationType.Medium)
                 r = 0;
@@ -721,7 +721,7 @@ public partial class Dodeo : MonoBehaviour
             r = -1;
             if (HandConfiguration == Dodeo.HandConfigurationType.All)
                 r = 7;
-            else if (HandConfiguration == Dodeo.HandConfigurationType.MaxQ || HandConfiguration == default(Dodeo.HandConfigurationType))
+            else if (HandConfiguration == Dodeo.HandConfigurationType.MaxQ || HandConfiguration == Dodeo.HandConfigurationType.Original)
                 r = 3;
             else if (HandConfiguration == Dodeo.HandConfigurationType.Hard)
                 r = 5;
@@ -751,7 +751,7 @@ public partial class Dodeo : MonoBehaviour
             r = -1;
             if (HandConfiguration == Dodeo.HandConfigurationType.All)
                 r = 10;
-            else if (HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == default(Dodeo.HandConfigurationType))
+            else if (HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == Dodeo.HandConfigurationType.Original)
                 r = 5;
             else if (HandConfiguration == Dodeo.HandConfigurationType.Hard)
                 r = 8;
@@ -780,7 +780,7 @@ public partial class Dodeo : MonoBehaviour
             r = -1;
             if (HandConfiguration == Dodeo.HandConfigurationType.All)
                 r = 8;
-            else if (HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == default(Dodeo.HandConfigurationType))
+            else if (HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == Dodeo.HandConfigurationType.Original)
              r = 4;
             else if (HandConfiguration == Dodeo.HandConfigurationType.Easy)
              r = 3;
@@ -816,7 +816,7 @@ public partial class Dodeo : MonoBehaviour
                 r = 3;
             else if (HandConfiguration == Dodeo.HandConfigurationType.Medium)
                 r = 4;
-            else if (HandConfiguration == default(Dodeo.HandConfigurationType))
+            else if (HandConfiguration == Dodeo.HandConfigurationType.Original)
                 r = 6;
             if (r != -1 && !HandMade(r))
             {
@@ -845,7 +845,7 @@ public partial class Dodeo : MonoBehaviour
                 r = 12;
             else if (HandConfiguration == Dodeo.HandConfigurationType.Easy)
                 r = 5;
-            else if (HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == default(Dodeo.HandConfigurationType))
+            else if (HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == Dodeo.HandConfigurationType.Original)
                 r = 7;
             if (r != -1 && !HandMade(r))
             {
@@ -872,7 +872,7 @@ public partial class Dodeo : MonoBehaviour
             r = -1;
             if (HandConfiguration == Dodeo.HandConfigurationType.All)
                 r = 14;
-            else if (HandConfiguration == default(Dodeo.HandConfigurationType))
+            else if (HandConfiguration == Dodeo.HandConfigurationType.Original)
                 r = 8;
             else if (HandConfiguration == Dodeo.HandConfigurationType.Hard)
                 r = 10;
@@ -901,7 +901,7 @@ public partial class Dodeo : MonoBehaviour
             r = -1;
             if (HandConfiguration == Dodeo.HandConfigurationType.All)
                 r = 15;
-            else if (HandConfiguration == default(Dodeo.HandConfigurationType))
+            else if (HandConfiguration == Dodeo.HandConfigurationType.Original)
                 r = 9;
             else if (HandConfiguration == Dodeo.HandConfigurationType.Medium)
                 r = 8;
@@ -930,7 +930,7 @@ public partial class Dodeo : MonoBehaviour
             r = -1;
             if (HandConfiguration == Dodeo.HandConfigurationType.All)
                 r = 16;
-            else if (HandConfiguration == default(Dodeo.HandConfigurationType))
+            else if (HandConfiguration == Dodeo.HandConfigurationType.Original)
                 r = 10;
             else if (HandConfiguration == Dodeo.HandConfigurationType.Easy)
                 r = 6;
@@ -1030,7 +1030,7 @@ public partial class Dodeo : MonoBehaviour
                 r = 2;
             else if (HandConfiguration == Dodeo.HandConfigurationType.Medium)
                 r = 3;
-            else if (HandConfiguration == default(Dodeo.HandConfigurationType))
+            else if (HandConfiguration == Dodeo.HandConfigurationType.Original)
                 r = 1;
             if (r != -1 && !HandMade(r))
             {
@@ -1088,7 +1088,7 @@ public partial class Dodeo : MonoBehaviour
                 r = 5;
             else if (HandConfiguration == Dodeo.HandConfigurationType.Hard)
                 r = 3;
-            else if (HandConfiguration == default(Dodeo.HandConfigurationType))
+            else if (HandConfiguration == Dodeo.HandConfigurationType.Original)
                 r = 2;
             if (r != -1 && !HandMade(r))
             {
@@ -1322,7 +1322,7 @@ public partial class Dodeo : MonoBehaviour
             r = -1;
             if (HandConfiguration == Dodeo.HandConfigurationType.All)
                 r = 23;
-            else if (HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == default(Dodeo.HandConfigurationType))
+            else if (HandConfiguration == Dodeo.HandConfigurationType.Medium || HandConfiguration == Dodeo.HandConfigurationType.Original)
                 r = 11;
             if (r != -1 && !HandMade(r))
             {
