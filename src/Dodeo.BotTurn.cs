@@ -390,8 +390,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && ! HandMade(r))
             {
                 Debug.Log("M A X");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ( (r2) && ! HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ( (botOwnsRow) && ! HandMade(r)))
                 {
                     // Max takes only 4, 6, 8, 12 and 20 in columns 0 to 4. Other values stay free
                     // for later blocks.
@@ -419,8 +419,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("M. E & O");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     // M.E&O takes values of at least 3, 5, 7, 11 and 19 in columns 0 to 4, the
                     // same bounds as its extra-hand test.
@@ -447,8 +447,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("M. O D D");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
 
                     // M.Odd takes exactly 3, 5, 7, 11 and 19.
@@ -477,8 +477,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("M I N");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     // Min takes only 1s.
                     if (board[r, 0] == 0 && tVal == 1)
@@ -512,8 +512,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("5   O A K");
-                bool r2 = IsBotRow(r);
-                if ( ( ! (IsHostRow(r) || r2)) || ((r2) && ! HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if ( ( ! (IsHostRow(r) || botOwnsRow)) || ((botOwnsRow) && ! HandMade(r)))
                 {
                     // Every free die goes into the row first. RemoveLowVals and
                     // RemoveNonmatchingVals then run on it as the conditions below allow.
@@ -541,10 +541,10 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("M E A N");
-                bool r2 = IsBotRow(r);
+                bool botOwnsRow = IsBotRow(r);
                 // Mean treats an unowned row and a bot row differently. A host row gets no
                 // placements, but the checks after the branch still run.
-                if (!(IsHostRow(r) || r2))
+                if (!(IsHostRow(r) || botOwnsRow))
                 {
                     for (i = 0; i <= 4; i++)
                     {
@@ -585,7 +585,7 @@ public partial class Dodeo : MonoBehaviour
                         }
                     }
                 }
-                else if ((r2) && ! HandMade(r))
+                else if ((botOwnsRow) && ! HandMade(r))
                 {
                     // rowIndex is reused here as the count of empty cells in the row.
                     rowIndex = 0;
@@ -671,10 +671,10 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && ! HandMade(r))
             {
                 Debug.Log("T E T R A");
-                bool r2 = IsBotRow(r);
+                bool botOwnsRow = IsBotRow(r);
                 // Tetra in an unowned row needs a 4 in column 0 and a 3 in column 1. Columns 2 to
                 // 4 take values below 4.
-                if (!(IsHostRow(r) || r2))
+                if (!(IsHostRow(r) || botOwnsRow))
                 {
                     if (board[r, 0] == 0 && tVal == 4)
                         BoardClick(r, 0);
@@ -687,7 +687,7 @@ public partial class Dodeo : MonoBehaviour
                     if (board[r, 4] == 0 && iVal < 4)
                         BoardClick(r, 4);
                 }
-                else if ((r2) && ! HandMade(r))
+                else if ((botOwnsRow) && ! HandMade(r))
                 {
                     // rowIndex is reused as the highest value in the row.
                     rowIndex = 0;
@@ -728,8 +728,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("B O A T");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     // Boat takes all free dice and then relies on the removals below.
                     for (i = 0; i <= 4; i++)
@@ -758,8 +758,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("4   O A K");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     for (i = 0; i <= 4; i++)
                     {
@@ -789,8 +789,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("2   P A I R");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     for (i = 0; i <= 4; i++)
                     {
@@ -821,8 +821,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("3   O A K");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     for (i = 0; i <= 4; i++)
                     {
@@ -850,8 +850,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("2   O A K");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     for (i = 0; i <= 4; i++)
                     {
@@ -881,8 +881,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("5   I A R");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     for (i = 0; i <= 4; i++)
                     {
@@ -910,8 +910,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("4   I A R");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     for (i = 0; i <= 4; i++)
                     {
@@ -939,8 +939,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("3   I A R");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     for (i = 0; i <= 4; i++)
                     {
@@ -966,8 +966,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("2   I A R");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     for (i = 0; i <= 4; i++)
                     {
@@ -991,8 +991,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("E & O");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     // E&O always places columns 0 and 1. On the first roll columns 2 to 4 need at
                     // least 6, 8 and 14. Later rolls take any value.
@@ -1035,8 +1035,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("E V E N");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     // Even takes only even values. On the first roll column 2 also needs at least
                     // 4, column 3 at least 6 and column 4 at least 10.
@@ -1093,8 +1093,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("O D D");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2) || ((r2) && !HandMade(r)))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow) || ((botOwnsRow) && !HandMade(r)))
                 {
                     // Odd takes only odd values. On the first roll column 2 needs at least 3,
                     // column 3 at least 5 and column 4 at least 9.
@@ -1151,11 +1151,11 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("N O   D I C E");
-                bool r2 = IsBotRow(r);
+                bool botOwnsRow = IsBotRow(r);
                 // On the first roll, an unowned row takes only values of at least 2, 3, 4, 6 and
                 // 10 in columns 0 to 4. Later rolls take any value. A bot row takes every free
                 // die.
-                if (!(IsHostRow(r) || r2))
+                if (!(IsHostRow(r) || botOwnsRow))
                 {
                     if (board[r, 0] == 0)
                     {
@@ -1183,7 +1183,7 @@ public partial class Dodeo : MonoBehaviour
                             BoardClick(r, 4);
                     }
                 }
-                else if (r2 && ! HandMade(r))
+                else if (botOwnsRow && ! HandMade(r))
                 {
                     for (i = 0; i <= 4; i++)
                     {
@@ -1207,9 +1207,9 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("N O N E   I A R");
-                bool r2 = IsBotRow(r);
+                bool botOwnsRow = IsBotRow(r);
                 // Same first-roll bounds as the block above. A bot row takes every free die.
-                if (!(IsHostRow(r) || r2))
+                if (!(IsHostRow(r) || botOwnsRow))
                 {
                     if (board[r, 0] == 0)
                     {
@@ -1237,7 +1237,7 @@ public partial class Dodeo : MonoBehaviour
                             BoardClick(r, 4);
                     }
                 }
-                else if (r2 && ! HandMade(r))
+                else if (botOwnsRow && ! HandMade(r))
                 {
                     for (i = 0; i <= 4; i++)
                     {
@@ -1262,10 +1262,10 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("N O N E   O A K");
-                bool r2 = IsBotRow(r);
+                bool botOwnsRow = IsBotRow(r);
                 // On later rolls columns 2 to 4 take a value only when it differs from every lower
                 // column's die value, wherever those dice are.
-                if (!(IsHostRow(r) || r2))
+                if (!(IsHostRow(r) || botOwnsRow))
                 {
                     if (board[r, 0] == 0)
                     {
@@ -1293,7 +1293,7 @@ public partial class Dodeo : MonoBehaviour
                             BoardClick(r, 4);
                     }
                 }
-                else if (r2 && ! HandMade(r))
+                else if (botOwnsRow && ! HandMade(r))
                 {
                     if (board[r, 0] == 0 && tVal != board[r, 1]
                         && tVal != board[r, 2] && tVal != board[r, 3] && tVal != board[r, 4])
@@ -1327,8 +1327,8 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("N O   1 ' S");
-                bool r2 = IsBotRow(r);
-                if (!(IsHostRow(r) || r2))
+                bool botOwnsRow = IsBotRow(r);
+                if (!(IsHostRow(r) || botOwnsRow))
                 {
                     // Fills from column 4 down. Column 0 never takes a 1. On the first roll
                     // columns 4 to 1 need at least 9, 5, 3 and 2.
@@ -1355,7 +1355,7 @@ public partial class Dodeo : MonoBehaviour
                     if (board[r, 0] == 0 && tVal != 1)
                         BoardClick(r, 0);
                 }
-                else if (r2 && ! HandMade(r))
+                else if (botOwnsRow && ! HandMade(r))
                 {
                     // In a bot row, any value except 1 is placed.
                     if (board[r, 4] == 0 && iVal != 1)
@@ -1382,12 +1382,12 @@ public partial class Dodeo : MonoBehaviour
                 r = 22;
             if (r != -1 && !HandMade(r))
             {
-                bool r2 = IsBotRow(r);
-                bool r3 = IsHostRow(r);
+                bool botOwnsRow = IsBotRow(r);
+                bool hostOwnsRow = IsHostRow(r);
                 Debug.Log("N O   2 ' S");
                 // Same order as No 1's. Column 0 never takes a 2, and a bot row takes only values
                 // other than 2.
-                if (!(r3 || r2))
+                if (!(hostOwnsRow || botOwnsRow))
                 {
                     if (board[r, 4] == 0)
                     {
@@ -1415,7 +1415,7 @@ public partial class Dodeo : MonoBehaviour
                             BoardClick(r, 0);
                     }
                 }
-                else if (r2 && ! HandMade(r))
+                else if (botOwnsRow && ! HandMade(r))
                 {
                     if (board[r, 4] == 0 && iVal != 2)
                         BoardClick(r, 4);
@@ -1442,10 +1442,10 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("N O   3 ' S");
-                bool r2 = IsBotRow(r);
+                bool botOwnsRow = IsBotRow(r);
                 // Column 0 never takes a 3. On the first roll columns 1 to 4 need at least 4. A
                 // bot row takes only values other than 3.
-                if (!(IsHostRow(r) || r2))
+                if (!(IsHostRow(r) || botOwnsRow))
                 {
                     if (board[r, 4] == 0)
                     {
@@ -1473,7 +1473,7 @@ public partial class Dodeo : MonoBehaviour
                             BoardClick(r, 0);
                     }
                 }
-                else if (r2 && ! HandMade(r))
+                else if (botOwnsRow && ! HandMade(r))
                 {
                     if (board[r, 4] == 0 && iVal != 3)
                         BoardClick(r, 4);
@@ -1502,10 +1502,10 @@ public partial class Dodeo : MonoBehaviour
             if (r != -1 && !HandMade(r))
             {
                 Debug.Log("N O   4 ' S");
-                bool r2 = IsBotRow(r);
+                bool botOwnsRow = IsBotRow(r);
                 // Column 0 never takes a 4. On the first roll columns 1 to 4 need at least 5. A
                 // bot row takes only values other than 4.
-                if (!(IsHostRow(r) || r2))
+                if (!(IsHostRow(r) || botOwnsRow))
                 {
                     if (board[r, 4] == 0)
                     {
@@ -1533,7 +1533,7 @@ public partial class Dodeo : MonoBehaviour
                             BoardClick(r, 0);
                     }
                 }
-                else if (r2 && !HandMade(r))
+                else if (botOwnsRow && !HandMade(r))
                 {
                     if (board[r, 4] == 0 && iVal != 4)
                         BoardClick(r, 4);
@@ -2094,13 +2094,13 @@ public partial class Dodeo : MonoBehaviour
                     // Read before placing. A die that newly completes the host's hand is taken
                     // back. A die placed in an already made row, or in one that stays unmade,
                     // stays.
-                    bool r2 = HandMade(rowIndex);
+                    bool madeHandAlready = HandMade(rowIndex);
                     Debug.Log("B O T    plays small values in Host row " + rowIndex);
                     // Small here means below 3, 4, 5, 6 and 7 for columns 0 to 4.
                     if (tPlay && tVal < 3 && board[rowIndex, 0] == 0)
                     {
                         BoardClick(rowIndex, 0);
-                        if ( !r2 && HandMade(rowIndex))
+                        if ( !madeHandAlready && HandMade(rowIndex))
                         {
                             if (saveTetraRow == -1)
                                 TetraClick();
@@ -2113,7 +2113,7 @@ public partial class Dodeo : MonoBehaviour
                     if (cPlay && cVal < 4 && board[rowIndex, 1] == 0)
                     {
                         BoardClick(rowIndex, 1);
-                        if (!r2 && HandMade(rowIndex))
+                        if (!madeHandAlready && HandMade(rowIndex))
                         {
                             if (saveCubicRow == -1)
                                 CubicClick();
@@ -2126,7 +2126,7 @@ public partial class Dodeo : MonoBehaviour
                     if (oPlay && oVal < 5 && board[rowIndex, 2] == 0)
                     {
                         BoardClick(rowIndex, 2);
-                        if (!r2 && HandMade(rowIndex))
+                        if (!madeHandAlready && HandMade(rowIndex))
                         {
                             if (saveOcRow == -1)
                                 OcClick();
@@ -2140,7 +2140,7 @@ public partial class Dodeo : MonoBehaviour
                     {
                         Debug.Log("B O T   plays D");
                         BoardClick(rowIndex, 3);
-                        if (!r2 && HandMade(rowIndex))
+                        if (!madeHandAlready && HandMade(rowIndex))
                         {
                             if (saveDodecRow == -1)
                                 DodecClick();
@@ -2153,7 +2153,7 @@ public partial class Dodeo : MonoBehaviour
                     if (iPlay && iVal < 7 && board[rowIndex, 4] == 0)
                     {
                         BoardClick(rowIndex, 4);
-                        if (!r2 && HandMade(rowIndex))
+                        if (!madeHandAlready && HandMade(rowIndex))
                         {
                             if (saveIcRow == -1)
                                 IcClick();
