@@ -22,9 +22,9 @@ public partial class Dodeo : MonoBehaviour {
         int countO = 0;
         int countR = 0;
         int rowVals = 0;
-        // ap is the hand bonus. It is only ever set to 50 and never added to, so a row earns at
-        // most one 50-point bonus however many of its checks pass.
-        int ap = 0;
+        // handBonus is only ever set to 50 and never added to, so a row earns at most one 50-point
+        // bonus however many of its checks pass.
+        int handBonus = 0;
         // Each row has five cells, columns 0 to 4. An owner value of 1 counts for player 1 and 2
         // for player 2; any other value counts for neither.
         for (int i = 0; i < 5; i++) {
@@ -317,97 +317,97 @@ public partial class Dodeo : MonoBehaviour {
             // no dice argument. In the unowned branch sorted is filled but left in board order.
             Array.Sort(sorted);
             // Which check earns the bonus depends on both the row and HandConfiguration. A
-            // configuration that matches none of a row's branches leaves ap at 0 there. For
+            // configuration that matches none of a row's branches leaves handBonus at 0 there. For
             // example, rows 10 to 13 test only All, Medium, Hard and the 0 value.
             if (row == 0) {
                 // In row 0, Easy uses MeanMade and every other configuration uses MaxMade.
                 if (HandConfiguration == HandConfigurationType.Easy) {
-                    if (MeanMade()) ap = 50;
+                    if (MeanMade()) handBonus = 50;
                 } else {
-                    if (MaxMade()) ap = 50;
+                    if (MaxMade()) handBonus = 50;
                 }
             } else if (row == 1) {
                 // In rows 1 and 2, All and Medium share one check.
                 if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Medium) {
-                    if (MeanMade()) ap = 50;
+                    if (MeanMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
-                    if (MinMade()) ap = 50;
+                    if (MinMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
-                    if (TetraMade(1)) ap = 50;
+                    if (TetraMade(1)) handBonus = 50;
                 } else if (HandConfiguration == 0) {
-                    if (EvenMade()) ap = 50;
+                    if (EvenMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
-                    if (MaxOddMade()) ap = 50;
+                    if (MaxOddMade()) handBonus = 50;
                 }
             } else if (row == 2) {
                 if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Medium) {
-                    if (MinMade()) ap = 50;
+                    if (MinMade()) handBonus = 50;
                 } else if (HandConfiguration == 0) {
-                    if (OddMade()) ap = 50;
+                    if (OddMade()) handBonus = 50;
                 }
                 // This is a second chain on its own, not an else of the chain above. The first
                 // chain handles All, Medium and the 0 value, and this one handles Easy, Hard and
-                // MaxQ. If both happened to pass, ap would still be 50.
+                // MaxQ. If both happened to pass, handBonus would still be 50.
                 if (HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Hard) {
-                    if (EvenMade()) ap = 50;
+                    if (EvenMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
-                    if (MaxEOMade()) ap = 50;
+                    if (MaxEOMade()) handBonus = 50;
                 }
             } else if (row == 3) {
                 if (HandConfiguration == HandConfigurationType.All) {
-                    if (TetraMade(3)) ap = 50;
+                    if (TetraMade(3)) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
-                    if (TwoPairMade()) ap = 50;
+                    if (TwoPairMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Medium) {
-                    if (EvenMade()) ap = 50;
+                    if (EvenMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
-                    if (OddMade()) ap = 50;
+                    if (OddMade()) handBonus = 50;
                 } else {
                     // Any configuration not tested above, MaxQ included, gets BoatMade in row 3.
-                    if (BoatMade()) ap = 50;
+                    if (BoatMade()) handBonus = 50;
                 }
             } else if (row == 4) {
                 if (HandConfiguration == HandConfigurationType.All) {
-                    if (EvenMade()) ap = 50;
+                    if (EvenMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Medium) {
-                    if (TwoPairMade()) ap = 50;
+                    if (TwoPairMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
-                    if (EOMade()) ap = 50;
+                    if (EOMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
-                    if (ThreeOakMade()) ap = 50;
+                    if (ThreeOakMade()) handBonus = 50;
                 } else if (HandConfiguration == 0) {
-                    if (TwoPairMade()) ap = 50;
+                    if (TwoPairMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
-                    if (FiveOakMade()) ap = 50;
+                    if (FiveOakMade()) handBonus = 50;
                 }
             } else if (row == 5) {
                 if (HandConfiguration == HandConfigurationType.All) {
-                    if (OddMade()) ap = 50;
+                    if (OddMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Medium) {
-                    if (FourOakMade()) ap = 50;
+                    if (FourOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
-                    if (BoatMade()) ap = 50;
+                    if (BoatMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
-                    if (TwoOakMade()) ap = 50;
+                    if (TwoOakMade()) handBonus = 50;
                 } else if (HandConfiguration == 0) {
-                    if (FourOakMade()) ap = 50;
+                    if (FourOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
-                    if (FiveIarMade()) ap = 50;
+                    if (FiveIarMade()) handBonus = 50;
                 }
             } else if (row == 6) {
                 if (HandConfiguration == HandConfigurationType.All) {
-                    if (EOMade()) ap = 50;
+                    if (EOMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Medium) {
-                    if (ThreeOakMade()) ap = 50;
+                    if (ThreeOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
-                    if (TwoPairMade()) ap = 50;
+                    if (TwoPairMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
-                    if (ThreeIarMade()) ap = 50;
+                    if (ThreeIarMade()) handBonus = 50;
                 } else if (HandConfiguration == 0) {
-                    if (ThreeOakMade()) ap = 50;
+                    if (ThreeOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
                     // Rows whose bonus comes from CheckForThisHand qualify only once handsAdded
-                    // passes a threshold. Here the threshold is above 0. Below it, ap stays 0
+                    // passes a threshold. Here the threshold is above 0. Below it, handBonus stays 0
                     // whatever the dice show.
                     if (handsAdded > 0) {
                         // Both labels are passed because the right label's earlier text sits in
@@ -415,106 +415,106 @@ public partial class Dodeo : MonoBehaviour {
                         // player 2 holds it. These checks run before the labels are rewritten
                         // below. Moving the label updates above the hand checks would hand them
                         // score strings instead.
-                        if (CheckForThisHand(R07L.text, 6) || CheckForThisHand(R07R.text, 6)) ap = 50;
+                        if (CheckForThisHand(R07L.text, 6) || CheckForThisHand(R07R.text, 6)) handBonus = 50;
                     }
                 }
             } else if (row == 7) {
                 if (HandConfiguration == HandConfigurationType.All) {
-                    if (BoatMade()) ap = 50;
+                    if (BoatMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Medium) {
-                    if (TwoOakMade()) ap = 50;
+                    if (TwoOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
-                    if (FiveOakMade()) ap = 50;
+                    if (FiveOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
-                    if (TwoIarMade()) ap = 50;
+                    if (TwoIarMade()) handBonus = 50;
                 } else if (HandConfiguration == 0) {
-                    if (TwoOakMade()) ap = 50;
+                    if (TwoOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
                     if (handsAdded > 0) {
-                        if (CheckForThisHand(R08L.text, 7) || CheckForThisHand(R08R.text, 7)) ap = 50;
+                        if (CheckForThisHand(R08L.text, 7) || CheckForThisHand(R08R.text, 7)) handBonus = 50;
                     }
                 }
             } else if (row == 8) {
                 if (HandConfiguration == HandConfigurationType.All) {
-                    if (TwoPairMade()) ap = 50;
+                    if (TwoPairMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Medium) {
-                    if (FourIarMade()) ap = 50;
+                    if (FourIarMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
-                    if (FourOakMade()) ap = 50;
+                    if (FourOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
-                    if (NoDiceMade()) ap = 50;
+                    if (NoDiceMade()) handBonus = 50;
                 } else if (HandConfiguration == 0) {
-                    if (FiveIarMade()) ap = 50;
+                    if (FiveIarMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
                     // The threshold here is above 2, so handsAdded must be at least 3.
                     if (handsAdded > 2) {
-                        if (CheckForThisHand(R09L.text, 8) || CheckForThisHand(R09R.text, 8)) ap = 50;
+                        if (CheckForThisHand(R09L.text, 8) || CheckForThisHand(R09R.text, 8)) handBonus = 50;
                     }
                 }
             } else if (row == 9) {
                 if (HandConfiguration == HandConfigurationType.All) {
-                    if (FiveOakMade()) ap = 50;
+                    if (FiveOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Medium) {
-                    if (ThreeIarMade()) ap = 50;
+                    if (ThreeIarMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
-                    if (NoneOakMade()) ap = 50;
+                    if (NoneOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
-                    if (NoFoursMade()) ap = 50;
+                    if (NoFoursMade()) handBonus = 50;
                 } else if (HandConfiguration == 0) {
-                    if (FourIarMade()) ap = 50;
+                    if (FourIarMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
                     if (handsAdded > 2) {
-                        if (CheckForThisHand(R10L.text, 9) || CheckForThisHand(R10R.text, 9)) ap = 50;
+                        if (CheckForThisHand(R10L.text, 9) || CheckForThisHand(R10R.text, 9)) handBonus = 50;
                     }
                 }
             } else if (row == 10) {
                 if (HandConfiguration == HandConfigurationType.All) {
-                    if (FourOakMade()) ap = 50;
+                    if (FourOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Medium) {
-                    if (TwoIarMade()) ap = 50;
+                    if (TwoIarMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
-                    if (FiveIarMade()) ap = 50;
+                    if (FiveIarMade()) handBonus = 50;
                 } else if (HandConfiguration == 0) {
-                    if (ThreeIarMade()) ap = 50;
+                    if (ThreeIarMade()) handBonus = 50;
                 }
             } else if (row == 11) {
                 if (HandConfiguration == HandConfigurationType.All) {
-                    if (ThreeOakMade()) ap = 50;
+                    if (ThreeOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Medium) {
-                    if (NoOnesMade()) ap = 50;
+                    if (NoOnesMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
-                    if (FourIarMade()) ap = 50;
+                    if (FourIarMade()) handBonus = 50;
                 } else if (HandConfiguration == 0) {
-                    if (NoOnesMade()) ap = 50;
+                    if (NoOnesMade()) handBonus = 50;
                 }
             } else if (row == 12) {
                 if (HandConfiguration == HandConfigurationType.All) {
-                    if (TwoOakMade()) ap = 50;
+                    if (TwoOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Medium) {
                     // Medium and the 0 value share the same CheckForThisHand test in rows 12 and
                     // 13.
                     if (handsAdded > 0) {
-                        if (CheckForThisHand(R13L.text, 12) || CheckForThisHand(R13R.text, 12)) ap = 50;
+                        if (CheckForThisHand(R13L.text, 12) || CheckForThisHand(R13R.text, 12)) handBonus = 50;
                     }
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
-                    if (NoneIarMade()) ap = 50;
+                    if (NoneIarMade()) handBonus = 50;
                 } else if (HandConfiguration == 0) {
                     if (handsAdded > 0) {
-                        if (CheckForThisHand(R13L.text, 12) || CheckForThisHand(R13R.text, 12)) ap = 50;
+                        if (CheckForThisHand(R13L.text, 12) || CheckForThisHand(R13R.text, 12)) handBonus = 50;
                     }
                 }
             } else if (row == 13) {
                 if (HandConfiguration == HandConfigurationType.All) {
-                    if (NoneOakMade()) ap = 50;
+                    if (NoneOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Medium) {
                     if (handsAdded > 0) {
-                        if (CheckForThisHand(R14L.text, 13) || CheckForThisHand(R14R.text, 13)) ap = 50;
+                        if (CheckForThisHand(R14L.text, 13) || CheckForThisHand(R14R.text, 13)) handBonus = 50;
                     }
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
-                    if (NoDiceMade()) ap = 50;
+                    if (NoDiceMade()) handBonus = 50;
                 } else if (HandConfiguration == 0) {
                     if (handsAdded > 0) {
-                        if (CheckForThisHand(R14L.text, 13) || CheckForThisHand(R14R.text, 13)) ap = 50;
+                        if (CheckForThisHand(R14L.text, 13) || CheckForThisHand(R14R.text, 13)) handBonus = 50;
                     }
                 }
             } else if (row == 14) {
@@ -523,26 +523,26 @@ public partial class Dodeo : MonoBehaviour {
                 // FourIarMade in row 15.
                 if (HandConfiguration == HandConfigurationType.Hard) {
                     if (handsAdded > 0) {
-                        if (CheckForThisHand(R15L.text, 14) || CheckForThisHand(R15R.text, 14)) ap = 50;
+                        if (CheckForThisHand(R15L.text, 14) || CheckForThisHand(R15R.text, 14)) handBonus = 50;
                     }
                 } else if (HandConfiguration == 0 || HandConfiguration == HandConfigurationType.Medium) {
                     if (handsAdded > 2) {
-                        if (CheckForThisHand(R15L.text, 14) || CheckForThisHand(R15R.text, 14)) ap = 50;
+                        if (CheckForThisHand(R15L.text, 14) || CheckForThisHand(R15R.text, 14)) handBonus = 50;
                     }
                 } else {
-                    if (FiveIarMade()) ap = 50;
+                    if (FiveIarMade()) handBonus = 50;
                 }
             } else if (row == 15) {
                 if (HandConfiguration == HandConfigurationType.Hard) {
                     if (handsAdded > 0) {
-                        if (CheckForThisHand(R16L.text, 15) || CheckForThisHand(R16R.text, 15)) ap = 50;
+                        if (CheckForThisHand(R16L.text, 15) || CheckForThisHand(R16R.text, 15)) handBonus = 50;
                     }
                 } else if (HandConfiguration == 0 || HandConfiguration == HandConfigurationType.Medium) {
                     if (handsAdded > 2) {
-                        if (CheckForThisHand(R16L.text, 15) || CheckForThisHand(R16R.text, 15)) ap = 50;
+                        if (CheckForThisHand(R16L.text, 15) || CheckForThisHand(R16R.text, 15)) handBonus = 50;
                     }
                 } else {
-                    if (FourIarMade()) ap = 50;
+                    if (FourIarMade()) handBonus = 50;
                 }
             } else if (row == 16) {
                 // In rows 16 and 17, only Hard uses CheckForThisHand, and it needs handsAdded
@@ -550,50 +550,50 @@ public partial class Dodeo : MonoBehaviour {
                 // row 17.
                 if (HandConfiguration == HandConfigurationType.Hard) {
                     if (handsAdded > 2) {
-                        if (CheckForThisHand(R17L.text, 16) || CheckForThisHand(R17R.text, 16)) ap = 50;
+                        if (CheckForThisHand(R17L.text, 16) || CheckForThisHand(R17R.text, 16)) handBonus = 50;
                     }
                 } else {
-                    if (ThreeIarMade()) ap = 50;
+                    if (ThreeIarMade()) handBonus = 50;
                 }
             } else if (row == 17) {
                 if (HandConfiguration == HandConfigurationType.Hard) {
                     if (handsAdded > 2) {
-                        if (CheckForThisHand(R18L.text, 17) || CheckForThisHand(R18R.text, 17)) ap = 50;
+                        if (CheckForThisHand(R18L.text, 17) || CheckForThisHand(R18R.text, 17)) handBonus = 50;
                     }
                 } else {
-                    if (TwoIarMade()) ap = 50;
+                    if (TwoIarMade()) handBonus = 50;
                 }
             } else if (row == 18) {
                 // Rows 18 to 23 use the same check under every configuration.
-                if (NoneIarMade()) ap = 50;
+                if (NoneIarMade()) handBonus = 50;
             } else if (row == 19) {
-                if (NoDiceMade()) ap = 50;
+                if (NoDiceMade()) handBonus = 50;
             } else if (row == 20) {
-                if (NoFoursMade()) ap = 50;
+                if (NoFoursMade()) handBonus = 50;
             } else if (row == 21) {
-                if (NoThreesMade()) ap = 50;
+                if (NoThreesMade()) handBonus = 50;
             } else if (row == 22) {
-                if (NoTwosMade()) ap = 50;
+                if (NoTwosMade()) handBonus = 50;
             } else if (row == 23) {
-                if (NoOnesMade()) ap = 50;
+                if (NoOnesMade()) handBonus = 50;
             } else if (row == 24) {
                 // Rows 24 to 27 always take the bonus from CheckForThisHand, whatever the
                 // configuration. Rows 24 and 25 need handsAdded above 0, and rows 26 and 27 need
                 // it above 2.
                 if (handsAdded > 0) {                    
-                    if (CheckForThisHand(R25L.text, 24) || CheckForThisHand(R25R.text, 24)) ap = 50;
+                    if (CheckForThisHand(R25L.text, 24) || CheckForThisHand(R25R.text, 24)) handBonus = 50;
                 }
             } else if (row == 25) {
                 if (handsAdded > 0) {                    
-                    if (CheckForThisHand(R26L.text, 25) || CheckForThisHand(R26R.text, 25)) ap = 50;
+                    if (CheckForThisHand(R26L.text, 25) || CheckForThisHand(R26R.text, 25)) handBonus = 50;
                 }
             } else if (row == 26) {
                 if (handsAdded > 2) {                    
-                    if (CheckForThisHand(R27L.text, 26) || CheckForThisHand(R27R.text, 26)) ap = 50;
+                    if (CheckForThisHand(R27L.text, 26) || CheckForThisHand(R27R.text, 26)) handBonus = 50;
                 }
             } else if (row == 27) {
                 if (handsAdded > 2) {                    
-                    if (CheckForThisHand(R28L.text, 27) || CheckForThisHand(R28R.text, 27)) ap = 50;
+                    if (CheckForThisHand(R28L.text, 27) || CheckForThisHand(R28R.text, 27)) handBonus = 50;
                 }
             }
             // A row has five cells, so at most one player can hold three or more. This branch and
@@ -602,7 +602,7 @@ public partial class Dodeo : MonoBehaviour {
                 // The owner's score is the sum of all five cells in the row plus the bonus,
                 // counting cells held by the other player or by nobody. Example: values 4, 6, 8,
                 // 12 and 20 give 50, or 100 with a made hand.
-                points[row, 0] = rowVals + ap;
+                points[row, 0] = rowVals + handBonus;
                 if (row == 0) {
                     // Player 1 is shown in blue on both labels of the row. The score goes into the
                     // left label, and the right label's text is left as it was.
@@ -610,7 +610,7 @@ public partial class Dodeo : MonoBehaviour {
                     R01R.color = Color.blue;
                     R01H1.gameObject.SetActive(true);
                     // With a bonus, LH is shown. Without one, LH is hidden and LH1 shown.
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R01LH.gameObject.SetActive(true);
                     } else {
                         R01LH.gameObject.SetActive(false);
@@ -620,7 +620,7 @@ public partial class Dodeo : MonoBehaviour {
                     R02L.color = Color.blue; R02L.text = (points[1, 0]).ToString();
                     R02R.color = Color.blue;
                     R02H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R02LH.gameObject.SetActive(true);
                     } else {
                         R02LH.gameObject.SetActive(false);
@@ -630,7 +630,7 @@ public partial class Dodeo : MonoBehaviour {
                     R03L.color = Color.blue; R03L.text = (points[2, 0]).ToString();
                     R03R.color = Color.blue;
                     R03H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R03LH.gameObject.SetActive(true);
                     } else {
                         R03LH.gameObject.SetActive(false);
@@ -640,7 +640,7 @@ public partial class Dodeo : MonoBehaviour {
                     R04L.color = Color.blue; R04L.text = (points[3, 0]).ToString();
                     R04R.color = Color.blue;
                     R04H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R04LH.gameObject.SetActive(true);
                     } else {
                         R04LH.gameObject.SetActive(false);
@@ -650,7 +650,7 @@ public partial class Dodeo : MonoBehaviour {
                     R05L.color = Color.blue; R05L.text = (points[4, 0]).ToString();
                     R05R.color = Color.blue;
                     R05H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R05LH.gameObject.SetActive(true);
                     } else {
                         R05LH.gameObject.SetActive(false);
@@ -660,7 +660,7 @@ public partial class Dodeo : MonoBehaviour {
                     R06L.color = Color.blue; R06L.text = (points[5, 0]).ToString();
                     R06R.color = Color.blue;
                     R06H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R06LH.gameObject.SetActive(true);
                     } else {
                         R06LH.gameObject.SetActive(false);
@@ -670,7 +670,7 @@ public partial class Dodeo : MonoBehaviour {
                     R07L.color = Color.blue; R07L.text = (points[6, 0]).ToString();
                     R07R.color = Color.blue;
                     R07H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R07LH.gameObject.SetActive(true);
                     } else {
                         R07LH.gameObject.SetActive(false);
@@ -680,7 +680,7 @@ public partial class Dodeo : MonoBehaviour {
                     R08L.color = Color.blue; R08L.text = (points[7, 0]).ToString();
                     R08R.color = Color.blue;
                     R08H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R08LH.gameObject.SetActive(true);
                     } else {
                         R08LH.gameObject.SetActive(false);
@@ -690,7 +690,7 @@ public partial class Dodeo : MonoBehaviour {
                     R09L.color = Color.blue; R09L.text = (points[8, 0]).ToString();
                     R09R.color = Color.blue;
                     R09H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R09LH.gameObject.SetActive(true);
                     } else {
                         R09LH.gameObject.SetActive(false);
@@ -700,7 +700,7 @@ public partial class Dodeo : MonoBehaviour {
                     R10L.color = Color.blue; R10L.text = (points[9, 0]).ToString();
                     R10R.color = Color.blue;
                     R10H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R10LH.gameObject.SetActive(true);
                     } else {
                         R10LH.gameObject.SetActive(false);
@@ -710,7 +710,7 @@ public partial class Dodeo : MonoBehaviour {
                     R11L.color = Color.blue; R11L.text = (points[10, 0]).ToString();
                     R11R.color = Color.blue;
                     R11H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R11LH.gameObject.SetActive(true);
                     } else {
                         R11LH.gameObject.SetActive(false);
@@ -720,7 +720,7 @@ public partial class Dodeo : MonoBehaviour {
                     R12L.color = Color.blue; R12L.text = (points[11, 0]).ToString();
                     R12R.color = Color.blue;
                     R12H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R12LH.gameObject.SetActive(true);
                     } else {
                         R12LH.gameObject.SetActive(false);
@@ -730,7 +730,7 @@ public partial class Dodeo : MonoBehaviour {
                     R13L.color = Color.blue; R13L.text = (points[12, 0]).ToString();
                     R13R.color = Color.blue;
                     R13H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R13LH.gameObject.SetActive(true);
                     } else {
                         R13LH.gameObject.SetActive(false);
@@ -740,7 +740,7 @@ public partial class Dodeo : MonoBehaviour {
                     R14L.color = Color.blue; R14L.text = (points[13, 0]).ToString();
                     R14R.color = Color.blue;
                     R14H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R14LH.gameObject.SetActive(true);
                     } else {
                         R14LH.gameObject.SetActive(false);
@@ -750,7 +750,7 @@ public partial class Dodeo : MonoBehaviour {
                     R15L.color = Color.blue; R15L.text = (points[14, 0]).ToString();
                     R15R.color = Color.blue;
                     R15H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R15LH.gameObject.SetActive(true);
                     } else {
                         R15LH.gameObject.SetActive(false);
@@ -760,7 +760,7 @@ public partial class Dodeo : MonoBehaviour {
                     R16L.color = Color.blue; R16L.text = (points[15, 0]).ToString();
                     R16R.color = Color.blue;
                     R16H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R16LH.gameObject.SetActive(true);
                     } else {
                         R16LH.gameObject.SetActive(false);
@@ -770,7 +770,7 @@ public partial class Dodeo : MonoBehaviour {
                     R17L.color = Color.blue; R17L.text = (points[16, 0]).ToString();
                     R17R.color = Color.blue;
                     R17H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R17LH.gameObject.SetActive(true);
                     } else {
                         R17LH.gameObject.SetActive(false);
@@ -780,7 +780,7 @@ public partial class Dodeo : MonoBehaviour {
                     R18L.color = Color.blue; R18L.text = (points[17, 0]).ToString();
                     R18R.color = Color.blue;
                     R18H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R18LH.gameObject.SetActive(true);
                     } else {
                         R18LH.gameObject.SetActive(false);
@@ -790,7 +790,7 @@ public partial class Dodeo : MonoBehaviour {
                     R19L.color = Color.blue; R19L.text = (points[18, 0]).ToString();
                     R19R.color = Color.blue;
                     R19H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R19LH.gameObject.SetActive(true);
                     } else {
                         R19LH.gameObject.SetActive(false);
@@ -800,7 +800,7 @@ public partial class Dodeo : MonoBehaviour {
                     R20L.color = Color.blue; R20L.text = (points[19, 0]).ToString();
                     R20R.color = Color.blue;
                     R20H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R20LH.gameObject.SetActive(true);
                     } else {
                         R20LH.gameObject.SetActive(false);
@@ -810,7 +810,7 @@ public partial class Dodeo : MonoBehaviour {
                     R21L.color = Color.blue; R21L.text = (points[20, 0]).ToString();
                     R21R.color = Color.blue;
                     R21H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R21LH.gameObject.SetActive(true);
                     } else {
                         R21LH.gameObject.SetActive(false);
@@ -820,7 +820,7 @@ public partial class Dodeo : MonoBehaviour {
                     R22L.color = Color.blue; R22L.text = (points[21, 0]).ToString();
                     R22R.color = Color.blue;
                     R22H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R22LH.gameObject.SetActive(true);
                     } else {
                         R22LH.gameObject.SetActive(false);
@@ -830,7 +830,7 @@ public partial class Dodeo : MonoBehaviour {
                     R23L.color = Color.blue; R23L.text = (points[22, 0]).ToString();
                     R23R.color = Color.blue;
                     R23H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R23LH.gameObject.SetActive(true);
                     } else {
                         R23LH.gameObject.SetActive(false);
@@ -840,7 +840,7 @@ public partial class Dodeo : MonoBehaviour {
                     R24L.color = Color.blue; R24L.text = (points[23, 0]).ToString();
                     R24R.color = Color.blue;
                     R24H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R24LH.gameObject.SetActive(true);
                     } else {
                         R24LH.gameObject.SetActive(false);
@@ -850,7 +850,7 @@ public partial class Dodeo : MonoBehaviour {
                     R25L.color = Color.blue; R25L.text = (points[24, 0]).ToString();
                     R25R.color = Color.blue;
                     R25H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R25LH.gameObject.SetActive(true);
                     } else {
                         R25LH.gameObject.SetActive(false);
@@ -860,7 +860,7 @@ public partial class Dodeo : MonoBehaviour {
                     R26L.color = Color.blue; R26L.text = (points[25, 0]).ToString();
                     R26R.color = Color.blue;
                     R26H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R26LH.gameObject.SetActive(true);
                     } else {
                         R26LH.gameObject.SetActive(false);
@@ -870,7 +870,7 @@ public partial class Dodeo : MonoBehaviour {
                     R27L.color = Color.blue; R27L.text = (points[26, 0]).ToString();
                     R27R.color = Color.blue;
                     R27H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R27LH.gameObject.SetActive(true);
                     } else {
                         R27LH.gameObject.SetActive(false);
@@ -880,7 +880,7 @@ public partial class Dodeo : MonoBehaviour {
                     R28L.color = Color.blue; R28L.text = (points[27, 0]).ToString();
                     R28R.color = Color.blue;
                     R28H1.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R28LH.gameObject.SetActive(true);
                     } else {
                         R28LH.gameObject.SetActive(false);
@@ -890,7 +890,7 @@ public partial class Dodeo : MonoBehaviour {
             } else if (countR >= 3) {
                 // Player 2's score uses the same formula as player 1's: all five cells plus the
                 // bonus.
-                points[row, 1] = rowVals + ap;
+                points[row, 1] = rowVals + handBonus;
                 if (row == 0) {
                     // Player 2 is shown in red on both labels. The score goes into the right label
                     // once its earlier text has been parked.
@@ -907,7 +907,7 @@ public partial class Dodeo : MonoBehaviour {
                     R01L.color = Color.red;
                     R01H2.gameObject.SetActive(true);
                     // The bonus markers follow the same rule as player 1's, using RH and RH1.
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R01RH.gameObject.SetActive(true);
                     } else {
                         R01RH.gameObject.SetActive(false);
@@ -921,7 +921,7 @@ public partial class Dodeo : MonoBehaviour {
                     R02R.text = (points[1, 1]).ToString();
                     R02L.color = Color.red;
                     R02H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R02RH.gameObject.SetActive(true);
                     } else {
                         R02RH.gameObject.SetActive(false);
@@ -935,7 +935,7 @@ public partial class Dodeo : MonoBehaviour {
                     R03R.text = (points[2, 1]).ToString();
                     R03L.color = Color.red;
                     R03H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R03RH.gameObject.SetActive(true);
                     } else {
                         R03RH.gameObject.SetActive(false);
@@ -949,7 +949,7 @@ public partial class Dodeo : MonoBehaviour {
                     R04R.text = (points[3, 1]).ToString();
                     R04L.color = Color.red;
                     R04H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R04RH.gameObject.SetActive(true);
                     } else {
                         R04RH.gameObject.SetActive(false);
@@ -963,7 +963,7 @@ public partial class Dodeo : MonoBehaviour {
                     R05R.text = (points[4, 1]).ToString();
                     R05L.color = Color.red;
                     R05H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R05RH.gameObject.SetActive(true);
                     } else {
                         R05RH.gameObject.SetActive(false);
@@ -977,7 +977,7 @@ public partial class Dodeo : MonoBehaviour {
                     R06R.text = (points[5, 1]).ToString();
                     R06L.color = Color.red;
                     R06H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R06RH.gameObject.SetActive(true);
                     } else {
                         R06RH.gameObject.SetActive(false);
@@ -991,7 +991,7 @@ public partial class Dodeo : MonoBehaviour {
                     R07R.text = (points[6, 1]).ToString();
                     R07L.color = Color.red;
                     R07H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R07RH.gameObject.SetActive(true);
                     } else {
                         R07RH.gameObject.SetActive(false);
@@ -1005,7 +1005,7 @@ public partial class Dodeo : MonoBehaviour {
                     R08R.text = (points[7, 1]).ToString();
                     R08L.color = Color.red;
                     R08H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R08RH.gameObject.SetActive(true);
                     } else {
                         R08RH.gameObject.SetActive(false);
@@ -1019,7 +1019,7 @@ public partial class Dodeo : MonoBehaviour {
                     R09R.text = (points[8, 1]).ToString();
                     R09L.color = Color.red;
                     R09H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R09RH.gameObject.SetActive(true);
                     } else {
                         R09RH.gameObject.SetActive(false);
@@ -1033,7 +1033,7 @@ public partial class Dodeo : MonoBehaviour {
                     R10R.text = (points[9, 1]).ToString();
                     R10L.color = Color.red;
                     R10H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R10RH.gameObject.SetActive(true);
                     } else {
                         R10RH.gameObject.SetActive(false);
@@ -1047,7 +1047,7 @@ public partial class Dodeo : MonoBehaviour {
                     R11R.text = (points[10, 1]).ToString();
                     R11L.color = Color.red;
                     R11H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R11RH.gameObject.SetActive(true);
                     } else {
                         R11RH.gameObject.SetActive(false);
@@ -1061,7 +1061,7 @@ public partial class Dodeo : MonoBehaviour {
                     R12R.text = (points[11, 1]).ToString();
                     R12L.color = Color.red;
                     R12H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R12RH.gameObject.SetActive(true);
                     } else {
                         R12RH.gameObject.SetActive(false);
@@ -1075,7 +1075,7 @@ public partial class Dodeo : MonoBehaviour {
                     R13R.text = (points[12, 1]).ToString();
                     R13L.color = Color.red;
                     R13H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R13RH.gameObject.SetActive(true);
                     } else {
                         R13RH.gameObject.SetActive(false);
@@ -1089,7 +1089,7 @@ public partial class Dodeo : MonoBehaviour {
                     R14R.text = (points[13, 1]).ToString();
                     R14L.color = Color.red;
                     R14H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R14RH.gameObject.SetActive(true);
                     } else {
                         R14RH.gameObject.SetActive(false);
@@ -1103,7 +1103,7 @@ public partial class Dodeo : MonoBehaviour {
                     R15R.text = (points[14, 1]).ToString();
                     R15L.color = Color.red;
                     R15H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R15RH.gameObject.SetActive(true);
                     } else {
                         R15RH.gameObject.SetActive(false);
@@ -1117,7 +1117,7 @@ public partial class Dodeo : MonoBehaviour {
                     R16R.text = (points[15, 1]).ToString();
                     R16L.color = Color.red;
                     R16H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R16RH.gameObject.SetActive(true);
                     } else {
                         R16RH.gameObject.SetActive(false);
@@ -1131,7 +1131,7 @@ public partial class Dodeo : MonoBehaviour {
                     R17R.text = (points[16, 1]).ToString();
                     R17L.color = Color.red;
                     R17H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R17RH.gameObject.SetActive(true);
                     } else {
                         R17RH.gameObject.SetActive(false);
@@ -1145,7 +1145,7 @@ public partial class Dodeo : MonoBehaviour {
                     R18R.text = (points[17, 1]).ToString();
                     R18L.color = Color.red;
                     R18H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R18RH.gameObject.SetActive(true);
                     } else {
                         R18RH.gameObject.SetActive(false);
@@ -1159,7 +1159,7 @@ public partial class Dodeo : MonoBehaviour {
                     R19R.text = (points[18, 1]).ToString();
                     R19L.color = Color.red;
                     R19H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R19RH.gameObject.SetActive(true);
                     } else {
                         R19RH.gameObject.SetActive(false);
@@ -1173,7 +1173,7 @@ public partial class Dodeo : MonoBehaviour {
                     R20R.text = (points[19, 1]).ToString();
                     R20L.color = Color.red;
                     R20H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R20RH.gameObject.SetActive(true);
                     } else {
                         R20RH.gameObject.SetActive(false);
@@ -1187,7 +1187,7 @@ public partial class Dodeo : MonoBehaviour {
                     R21R.text = (points[20, 1]).ToString();
                     R21L.color = Color.red;
                     R21H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R21RH.gameObject.SetActive(true);
                     } else {
                         R21RH.gameObject.SetActive(false);
@@ -1201,7 +1201,7 @@ public partial class Dodeo : MonoBehaviour {
                     R22R.text = (points[21, 1]).ToString();
                     R22L.color = Color.red;
                     R22H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R22RH.gameObject.SetActive(true);
                     } else {
                         R22RH.gameObject.SetActive(false);
@@ -1215,7 +1215,7 @@ public partial class Dodeo : MonoBehaviour {
                     R23R.text = (points[22, 1]).ToString();
                     R23L.color = Color.red;
                     R23H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R23RH.gameObject.SetActive(true);
                     } else {
                         R23RH.gameObject.SetActive(false);
@@ -1229,7 +1229,7 @@ public partial class Dodeo : MonoBehaviour {
                     R24R.text = (points[23, 1]).ToString();
                     R24L.color = Color.red;
                     R24H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R24RH.gameObject.SetActive(true);
                     } else {
                         R24RH.gameObject.SetActive(false);
@@ -1243,7 +1243,7 @@ public partial class Dodeo : MonoBehaviour {
                     R25R.text = (points[24, 1]).ToString();
                     R25L.color = Color.red;
                     R25H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R25RH.gameObject.SetActive(true);
                     } else {
                         R25RH.gameObject.SetActive(false);
@@ -1257,7 +1257,7 @@ public partial class Dodeo : MonoBehaviour {
                     R26R.text = (points[25, 1]).ToString();
                     R26L.color = Color.red;
                     R26H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R26RH.gameObject.SetActive(true);
                     } else {
                         R26RH.gameObject.SetActive(false);
@@ -1271,7 +1271,7 @@ public partial class Dodeo : MonoBehaviour {
                     R27R.text = (points[26, 1]).ToString();
                     R27L.color = Color.red;
                     R27H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R27RH.gameObject.SetActive(true);
                     } else {
                         R27RH.gameObject.SetActive(false);
@@ -1285,7 +1285,7 @@ public partial class Dodeo : MonoBehaviour {
                     R28R.text = (points[27, 1]).ToString();
                     R28L.color = Color.red;
                     R28H2.gameObject.SetActive(true);
-                    if (ap > 0) {
+                    if (handBonus > 0) {
                         R28RH.gameObject.SetActive(true);
                     } else {
                         R28RH.gameObject.SetActive(false);
