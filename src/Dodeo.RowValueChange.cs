@@ -318,7 +318,7 @@ public partial class Dodeo : MonoBehaviour {
             Array.Sort(sorted);
             // Which check earns the bonus depends on both the row and HandConfiguration. A
             // configuration that matches none of a row's branches leaves handBonus at 0 there. For
-            // example, rows 10 to 13 test only All, Medium, Hard and the 0 value.
+            // example, rows 10 to 13 test only All, Medium, Hard and Original.
             if (row == 0) {
                 // In row 0, Easy uses MeanMade and every other configuration uses MaxMade.
                 if (HandConfiguration == HandConfigurationType.Easy) {
@@ -334,7 +334,7 @@ public partial class Dodeo : MonoBehaviour {
                     if (MinMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
                     if (TetraMade(1)) handBonus = 50;
-                } else if (HandConfiguration == 0) {
+                } else if (HandConfiguration == HandConfigurationType.Original) {
                     if (EvenMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
                     if (MaxOddMade()) handBonus = 50;
@@ -342,11 +342,11 @@ public partial class Dodeo : MonoBehaviour {
             } else if (row == 2) {
                 if (HandConfiguration == HandConfigurationType.All || HandConfiguration == HandConfigurationType.Medium) {
                     if (MinMade()) handBonus = 50;
-                } else if (HandConfiguration == 0) {
+                } else if (HandConfiguration == HandConfigurationType.Original) {
                     if (OddMade()) handBonus = 50;
                 }
                 // This is a second chain on its own, not an else of the chain above. The first
-                // chain handles All, Medium and the 0 value, and this one handles Easy, Hard and
+                // chain handles All, Medium and Original, and this one handles Easy, Hard and
                 // MaxQ. If both happened to pass, handBonus would still be 50.
                 if (HandConfiguration == HandConfigurationType.Easy || HandConfiguration == HandConfigurationType.Hard) {
                     if (EvenMade()) handBonus = 50;
@@ -375,7 +375,7 @@ public partial class Dodeo : MonoBehaviour {
                     if (EOMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
                     if (ThreeOakMade()) handBonus = 50;
-                } else if (HandConfiguration == 0) {
+                } else if (HandConfiguration == HandConfigurationType.Original) {
                     if (TwoPairMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
                     if (FiveOakMade()) handBonus = 50;
@@ -389,7 +389,7 @@ public partial class Dodeo : MonoBehaviour {
                     if (BoatMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
                     if (TwoOakMade()) handBonus = 50;
-                } else if (HandConfiguration == 0) {
+                } else if (HandConfiguration == HandConfigurationType.Original) {
                     if (FourOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
                     if (FiveIarMade()) handBonus = 50;
@@ -403,7 +403,7 @@ public partial class Dodeo : MonoBehaviour {
                     if (TwoPairMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
                     if (ThreeIarMade()) handBonus = 50;
-                } else if (HandConfiguration == 0) {
+                } else if (HandConfiguration == HandConfigurationType.Original) {
                     if (ThreeOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
                     // Rows whose bonus comes from CheckForThisHand qualify only once handsAdded
@@ -427,7 +427,7 @@ public partial class Dodeo : MonoBehaviour {
                     if (FiveOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
                     if (TwoIarMade()) handBonus = 50;
-                } else if (HandConfiguration == 0) {
+                } else if (HandConfiguration == HandConfigurationType.Original) {
                     if (TwoOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
                     if (handsAdded > 0) {
@@ -443,7 +443,7 @@ public partial class Dodeo : MonoBehaviour {
                     if (FourOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
                     if (NoDiceMade()) handBonus = 50;
-                } else if (HandConfiguration == 0) {
+                } else if (HandConfiguration == HandConfigurationType.Original) {
                     if (FiveIarMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
                     // The threshold here is above 2, so handsAdded must be at least 3.
@@ -460,7 +460,7 @@ public partial class Dodeo : MonoBehaviour {
                     if (NoneOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Easy) {
                     if (NoFoursMade()) handBonus = 50;
-                } else if (HandConfiguration == 0) {
+                } else if (HandConfiguration == HandConfigurationType.Original) {
                     if (FourIarMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.MaxQ) {
                     if (handsAdded > 2) {
@@ -474,7 +474,7 @@ public partial class Dodeo : MonoBehaviour {
                     if (TwoIarMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
                     if (FiveIarMade()) handBonus = 50;
-                } else if (HandConfiguration == 0) {
+                } else if (HandConfiguration == HandConfigurationType.Original) {
                     if (ThreeIarMade()) handBonus = 50;
                 }
             } else if (row == 11) {
@@ -484,21 +484,21 @@ public partial class Dodeo : MonoBehaviour {
                     if (NoOnesMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
                     if (FourIarMade()) handBonus = 50;
-                } else if (HandConfiguration == 0) {
+                } else if (HandConfiguration == HandConfigurationType.Original) {
                     if (NoOnesMade()) handBonus = 50;
                 }
             } else if (row == 12) {
                 if (HandConfiguration == HandConfigurationType.All) {
                     if (TwoOakMade()) handBonus = 50;
                 } else if (HandConfiguration == HandConfigurationType.Medium) {
-                    // Medium and the 0 value share the same CheckForThisHand test in rows 12 and
+                    // Medium and Original share the same CheckForThisHand test in rows 12 and
                     // 13.
                     if (handsAdded > 0) {
                         if (CheckForThisHand(R13L.text, 12) || CheckForThisHand(R13R.text, 12)) handBonus = 50;
                     }
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
                     if (NoneIarMade()) handBonus = 50;
-                } else if (HandConfiguration == 0) {
+                } else if (HandConfiguration == HandConfigurationType.Original) {
                     if (handsAdded > 0) {
                         if (CheckForThisHand(R13L.text, 12) || CheckForThisHand(R13R.text, 12)) handBonus = 50;
                     }
@@ -512,20 +512,20 @@ public partial class Dodeo : MonoBehaviour {
                     }
                 } else if (HandConfiguration == HandConfigurationType.Hard) {
                     if (NoDiceMade()) handBonus = 50;
-                } else if (HandConfiguration == 0) {
+                } else if (HandConfiguration == HandConfigurationType.Original) {
                     if (handsAdded > 0) {
                         if (CheckForThisHand(R14L.text, 13) || CheckForThisHand(R14R.text, 13)) handBonus = 50;
                     }
                 }
             } else if (row == 14) {
-                // In rows 14 and 15, Hard needs handsAdded above 0, while the 0 value and Medium
+                // In rows 14 and 15, Hard needs handsAdded above 0, while Original and Medium
                 // need it above 2. Every other configuration uses FiveIarMade in row 14 and
                 // FourIarMade in row 15.
                 if (HandConfiguration == HandConfigurationType.Hard) {
                     if (handsAdded > 0) {
                         if (CheckForThisHand(R15L.text, 14) || CheckForThisHand(R15R.text, 14)) handBonus = 50;
                     }
-                } else if (HandConfiguration == 0 || HandConfiguration == HandConfigurationType.Medium) {
+                } else if (HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Medium) {
                     if (handsAdded > 2) {
                         if (CheckForThisHand(R15L.text, 14) || CheckForThisHand(R15R.text, 14)) handBonus = 50;
                     }
@@ -537,7 +537,7 @@ public partial class Dodeo : MonoBehaviour {
                     if (handsAdded > 0) {
                         if (CheckForThisHand(R16L.text, 15) || CheckForThisHand(R16R.text, 15)) handBonus = 50;
                     }
-                } else if (HandConfiguration == 0 || HandConfiguration == HandConfigurationType.Medium) {
+                } else if (HandConfiguration == HandConfigurationType.Original || HandConfiguration == HandConfigurationType.Medium) {
                     if (handsAdded > 2) {
                         if (CheckForThisHand(R16L.text, 15) || CheckForThisHand(R16R.text, 15)) handBonus = 50;
                     }

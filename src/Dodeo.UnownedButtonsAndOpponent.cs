@@ -350,7 +350,7 @@ public partial class Dodeo : MonoBehaviour
 				}
 				// Medium and the enum's zero value reach 12 rows, plus two rows per added pair: 14
 				// with handsAdded 2 and 16 with handsAdded 4.
-				if (HandConfiguration == HandConfigurationType.Medium || HandConfiguration == 0)
+				if (HandConfiguration == HandConfigurationType.Medium || HandConfiguration == HandConfigurationType.Original)
 				{
 					// Any other handsAdded, including 0, stops here at 12 rows.
 					if (handsAdded != 2 && handsAdded != 4)
