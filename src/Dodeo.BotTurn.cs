@@ -319,9 +319,9 @@ public partial class Dodeo : MonoBehaviour
                 needToBeRemoved = false;
                 // An empty cell in this column in a row that is not the host's leaves the die to
                 // the hand strategies below.
-                for (int ip2 = (turnLimit - 1); ip2 >= 0; ip2--)
+                for (int row = (turnLimit - 1); row >= 0; row--)
                 {
-                    if (board[ip2, i] == 0 && ! IsHostRow(ip2))
+                    if (board[row, i] == 0 && ! IsHostRow(row))
                     {
                         needToBeRemoved = true;
                         break;
@@ -1911,9 +1911,9 @@ public partial class Dodeo : MonoBehaviour
         {
             Debug.Log("B O T   D O N ' T   U S E   F R E E   R O L L S   E A R L Y   U N L E S S   > 1   U N P L A Y E D   V A L");
             // Two passes: first rows the host does not own, then any row whose cell is empty.
-            for (int z = 1; z <= 2; z++)
+            for (int pass = 1; pass <= 2; pass++)
             {
-                if (z == 1)
+                if (pass == 1)
                 {
                     for (rowIndex = (turnLimit - 1); rowIndex >= 0; rowIndex--)
                     {
@@ -2206,9 +2206,9 @@ public partial class Dodeo : MonoBehaviour
             Debug.Log("B O T       O U T   O F   R O L L S   makes final plays");
             // Every leftover die is placed: first in rows the host does not own, then anywhere the
             // cell is empty.
-            for (int z = 1; z <= 2; z++)
+            for (int pass = 1; pass <= 2; pass++)
             {
-                if (z == 1)
+                if (pass == 1)
                 {
                     for (rowIndex = (turnLimit - 1); rowIndex >= 0; rowIndex--)
                     {

@@ -124,13 +124,13 @@ public partial class Dodeo : MonoBehaviour
             valueOwner[row, col] = 0;
         }
 
-        for (int col = 0; col < 10; col++)
-        for (int phase = 0; phase < 2; phase++)
+        for (int slot = 0; slot < 10; slot++)
+        for (int j = 0; j < 2; j++)
         {
             // Stolen records are cleared to -1, not to 0 as board and valueOwner are. Code reading
             // valueStolen must take -1 as "no record". This array is walked as 10 by 2, a
             // different shape from the 28 by 5 board.
-            valueStolen[col, phase] = -1;
+            valueStolen[slot, j] = -1;
         }
 
         //Set the summary results point totals

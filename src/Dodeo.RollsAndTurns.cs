@@ -398,11 +398,11 @@ public partial class Dodeo : MonoBehaviour
             BoardHilite.gameObject.SetActive( true);
             SetUnownedButtonsActive( false);
             // Every valueStolen entry (10 by 2) goes back to -1 at the start of each turn.
-            for (int c = 0; c <= 9; c++)
+            for (int slot = 0; slot <= 9; slot++)
             {
-                for (int r = 0; r <= 1; r++)
+                for (int j = 0; j <= 1; j++)
                 {
-                    valueStolen[c, r] = -1;
+                    valueStolen[slot, j] = -1;
                 }
             }
             // The current player swaps here. Handing over to the opponent clears the played flags
