@@ -295,7 +295,7 @@ public partial class Dodeo : MonoBehaviour
                 if (wScore > lScore)
                 {
                     pList[i].losses++;
-                    if ((TournamentConfiguration == Dodeo.TournamentType.SingleElimination) || (TournamentConfiguration == Dodeo.TournamentType.DoubleElimination && pList[i].losses > 1))
+                    if ((TournamentConfiguration == Dodeo.TournamentType.SingleElimination) || (TournamentConfiguration == Dodeo.TournamentType.DoubleElimination && (pList[i].losses > 1 || pList[i].state == Dodeo.PlayerState.Disconnected)))
                     {
                         remaining--;
                         if (pList[i].state != Dodeo.PlayerState.Disconnected)

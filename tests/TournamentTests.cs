@@ -144,6 +144,30 @@ public class TournamentTests
     }
 
     [Fact]
+    public void APlayerWhoLeavesADoubleEliminationGameBehindIsOutOnThatLoss()
+    {
+        GameProcess[] players = GameProcess.Tournament(7920, 1, "Joe");
+        try
+        {
+            Start(players);
+            GameProcess hal = players[0], joe = players[1];
+            if (joe.OnTurn)
+            {
+                // each of Joe's dice in a row of its own: he owns no row
+                joe.Click("Roll");
+                for (int col = 1; col <= 5; col++) joe.Do($"cell {col} {col}");
+                joe.Click("Done");
+            }
+            hal.Until(() => hal.OnTurn, "its turn");
+            hal.PlayTurn();
+            joe.Until(() => joe.OnTurn, "its turn");
+            joe.Quit();
+            Assert.Contains("TOURNAMENT WINNER\n            Hal", hal.WaitFor("TOURNAMENT WINNER"));
+        }
+        finally { foreach (GameProcess p in players) p.Dispose(); }
+    }
+
+    [Fact]
     public void AWaitingPlayerWhoLeavesAnEliminationIsOutAndTheOneGameLeftEndsIt()
     {
         GameProcess[] players = GameProcess.Tournament(7918, 0, "Joe", "Kim");
