@@ -117,6 +117,14 @@ public sealed class GameProcess : IDisposable
         Click("Done");
     }
 
+    /// <summary>Rolls once, puts each die in a row of its own, and ends the turn: the player owns no row.</summary>
+    public void PlayTurnOwningNoRow()
+    {
+        Click("Roll");
+        for (int col = 1; col <= 5; col++) Do($"cell {col} {col}");
+        Click("Done");
+    }
+
     public bool OnTurn { get { return Left == "Roll" || Right == "Roll"; } }
 
     /// <summary>Plays the games that are on until none of the players is on turn; with nextGame, a

@@ -126,13 +126,7 @@ public class TournamentTests
         {
             Start(players);
             GameProcess hal = players[0], joe = players[1];
-            if (hal.OnTurn)
-            {
-                // each of Hal's dice in a row of its own: he owns no row
-                hal.Click("Roll");
-                for (int col = 1; col <= 5; col++) hal.Do($"cell {col} {col}");
-                hal.Click("Done");
-            }
+            if (hal.OnTurn) hal.PlayTurnOwningNoRow();
             joe.Until(() => joe.OnTurn, "its turn");
             joe.PlayTurn();
             hal.Until(() => hal.OnTurn, "its turn");
@@ -151,13 +145,7 @@ public class TournamentTests
         {
             Start(players);
             GameProcess hal = players[0], joe = players[1];
-            if (joe.OnTurn)
-            {
-                // each of Joe's dice in a row of its own: he owns no row
-                joe.Click("Roll");
-                for (int col = 1; col <= 5; col++) joe.Do($"cell {col} {col}");
-                joe.Click("Done");
-            }
+            if (joe.OnTurn) joe.PlayTurnOwningNoRow();
             hal.Until(() => hal.OnTurn, "its turn");
             hal.PlayTurn();
             joe.Until(() => joe.OnTurn, "its turn");
